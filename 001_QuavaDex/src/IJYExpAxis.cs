@@ -59,7 +59,7 @@ namespace QuavaDex
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x11)]
         void GetNextOperation([MarshalAs(UnmanagedType.Interface)] out IJYExpOperation op);
         [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void Save([MarshalAs(UnmanagedType.Interface), In] IXMLDOMDocument doc, [MarshalAs(UnmanagedType.Interface), In] IXMLDOMNode node);
+        void Save([MarshalAs(UnmanagedType.Interface), In] TalsaNix.IXMLDOMDocument doc, [MarshalAs(UnmanagedType.Interface), In] TalsaNix.IXMLDOMNode node);
 
         /// <summary>
         /// Index is readable and writable, unlike Type, which is fixed once InitializeEven or
@@ -73,7 +73,7 @@ namespace QuavaDex
         /// under it.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(20)]
-        void Load([MarshalAs(UnmanagedType.Interface), In] IXMLDOMNode node);
+        void Load([MarshalAs(UnmanagedType.Interface), In] TalsaNix.IXMLDOMNode node);
         [DispId(0x15), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void JYSetParent([MarshalAs(UnmanagedType.Interface)] IJYExperimentAdvanced expParent);
         [DispId(0x16), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

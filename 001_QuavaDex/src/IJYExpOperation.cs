@@ -46,9 +46,9 @@ namespace QuavaDex
         double Index { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12)] get; [param: In] [DispId(12), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(13)]
-        void Save([MarshalAs(UnmanagedType.Interface), In] IXMLDOMDocument pDoc, [MarshalAs(UnmanagedType.Interface), In] IXMLDOMNode pNode);
+        void Save([MarshalAs(UnmanagedType.Interface), In] TalsaNix.IXMLDOMDocument pDoc, [MarshalAs(UnmanagedType.Interface), In] TalsaNix.IXMLDOMNode pNode);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(14)]
-        void Load([MarshalAs(UnmanagedType.Interface), In] IXMLDOMNode node);
+        void Load([MarshalAs(UnmanagedType.Interface), In] TalsaNix.IXMLDOMNode node);
         [DispId(15), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void GetDevice([MarshalAs(UnmanagedType.Interface)] ref TalsaNix.IJYSystemReqd device);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x10)]

@@ -18,7 +18,7 @@ namespace QuavaDex
         /// Writes the experiment to the named file; the name crosses to COM as a BSTR.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(1)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Save([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string expFileName);
         
         /// <summary>
@@ -26,14 +26,14 @@ namespace QuavaDex
         /// BSTR.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(2)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Load([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string expFileName);
         
         /// <summary>
         /// Runs the experiment and returns the COM object's int result.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(3)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int Execute();
         
         /// <summary>
@@ -41,22 +41,22 @@ namespace QuavaDex
         /// early-bound callers reach.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(4)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Continue();
         
         [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Stop();
         
         /// <summary>
         /// The flag selects whether validation also involves the hardware.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Validate([System.Runtime.InteropServices.InAttribute()] bool withHardwareValidation);
         
         [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AddToAuditLog([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string logEntry);
         
         /// <summary>
@@ -64,7 +64,7 @@ namespace QuavaDex
         /// caller owns that reference.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(8)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetLastResult([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out TalsaNix.IJYResultsObject jyResult);
         
         /// <summary>
@@ -72,7 +72,7 @@ namespace QuavaDex
         /// caller's string.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(9)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AddNote([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string note);
         
         /// <summary>
@@ -83,12 +83,12 @@ namespace QuavaDex
         string FileName
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -98,12 +98,12 @@ namespace QuavaDex
         string Comment
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -113,12 +113,12 @@ namespace QuavaDex
         string ResultsFileName
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -128,11 +128,11 @@ namespace QuavaDex
         bool ResultsFileAutoInc
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(13)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(13)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -141,12 +141,12 @@ namespace QuavaDex
         string ResultsDirectory
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(14)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(14)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -156,11 +156,11 @@ namespace QuavaDex
         bool ResultsDirAutoInc
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(15)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(15)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -172,11 +172,11 @@ namespace QuavaDex
         QuavaDex.jyExpTemplateType Type
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(16)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(16)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -185,11 +185,11 @@ namespace QuavaDex
         bool FireCollect
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(17)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(17)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -198,11 +198,11 @@ namespace QuavaDex
         int NumberOfAccumulations
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(18)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(18)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -211,11 +211,11 @@ namespace QuavaDex
         QuavaDex.jyExpAccumulationsMode AccumulationsMode
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -224,11 +224,11 @@ namespace QuavaDex
         int NumberOfCycles
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -237,11 +237,11 @@ namespace QuavaDex
         QuavaDex.jyExpCycleDelayMode CycleMode
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(21)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(21)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -250,11 +250,11 @@ namespace QuavaDex
         int CycleValue
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(22)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(22)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -266,7 +266,7 @@ namespace QuavaDex
         bool CycleDelayValue
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(23)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -274,11 +274,11 @@ namespace QuavaDex
         bool AutoSave
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(24)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(24)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -290,7 +290,7 @@ namespace QuavaDex
         int AxisCount
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(25)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -298,11 +298,11 @@ namespace QuavaDex
         int UpdateFrequency
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(26)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(26)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -314,7 +314,7 @@ namespace QuavaDex
         int TotalDataPoints
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(27)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -322,11 +322,11 @@ namespace QuavaDex
         /// Takes the advanced system interface as a COM interface pointer.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(28)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Initialize([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] QuavaDex.IJYSystemAdvanced systemInterface);
         
         [System.Runtime.InteropServices.DispIdAttribute(((int)(29)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Clear();
         
         /// <summary>
@@ -334,69 +334,69 @@ namespace QuavaDex
         /// out as a BSTR.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(30)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetFirstAvailableSignal([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string id);
         
         /// <summary>
         /// Same by-ref BSTR shape as GetFirstAvailableSignal.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(31)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetNextAvailableSignal([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string id);
         
         /// <summary>
         /// Unlike the getters, the id goes in by value only.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(32)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AddSelectedSignal([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string id);
         
         [System.Runtime.InteropServices.DispIdAttribute(((int)(33)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ClearSelectedSignals();
         
         /// <summary>
         /// First of a first/next pair over the selected signals; the id is passed by ref.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(34)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetFirstSelectedSignal([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string id);
         
         [System.Runtime.InteropServices.DispIdAttribute(((int)(35)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetNextSelectedSignal([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string id);
         
         /// <summary>
         /// The formula and its units are separate BSTR arguments.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(36)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AddFormula([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string formula, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string units);
         
         /// <summary>
         /// Both strings are by ref, so each carries a value in and back out.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(37)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetFirstFormula([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string formula, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string units);
         
         [System.Runtime.InteropServices.DispIdAttribute(((int)(38)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetNextFormula([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string formula, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string units);
         
         [System.Runtime.InteropServices.DispIdAttribute(((int)(39)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ClearFormulas();
         
         [System.Runtime.InteropServices.DispIdAttribute(((int)(40)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Preview();
         
         /// <summary>
         /// Both arguments are plain ints; the enum types used elsewhere are not applied here.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(41)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetUnit(int Type, int value);
         
         /// <summary>
@@ -407,11 +407,11 @@ namespace QuavaDex
         TalsaNix.jySaveMode DataSaveMode
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(42)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(42)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -420,11 +420,11 @@ namespace QuavaDex
         bool CCDBlankSubtraction
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(43)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(43)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -433,12 +433,12 @@ namespace QuavaDex
         string CCDBlankSubtractFileName
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(44)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(44)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -448,11 +448,11 @@ namespace QuavaDex
         bool CCDCorrection
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(45)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(45)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -461,12 +461,12 @@ namespace QuavaDex
         string CCDCorrectionFileName
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(46)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(46)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -479,7 +479,7 @@ namespace QuavaDex
         string ExpFileVersion
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(47)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -491,7 +491,7 @@ namespace QuavaDex
         string CurrentExpVersion
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(48)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -500,11 +500,11 @@ namespace QuavaDex
         TalsaNix.jySaveMode ExpSaveMode
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(49)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(49)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -513,12 +513,12 @@ namespace QuavaDex
         string CurrentProjectName
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(50)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(50)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -528,11 +528,11 @@ namespace QuavaDex
         QuavaDex.jyDisplayType DisplayType
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(51)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(51)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -541,11 +541,11 @@ namespace QuavaDex
         QuavaDex.jyXAxisDisplayType XAxisDisplayType
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(52)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(52)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -554,7 +554,7 @@ namespace QuavaDex
         /// The overlay file and its identifier are both passed in as BSTRs.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(53)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AppendOverlayFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string overlayFile, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string identifier);
         
         /// <summary>
@@ -562,7 +562,7 @@ namespace QuavaDex
         /// parameter.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(54)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetFirstOverlayFile([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string identifier);
         
@@ -570,23 +570,23 @@ namespace QuavaDex
         /// Same return and out shape as GetFirstOverlayFile.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(55)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetNextOverlayFile([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string identifier);
         
         [System.Runtime.InteropServices.DispIdAttribute(((int)(56)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ClearOverlays();
         
         [System.Runtime.InteropServices.DispIdAttribute(((int)(57)))]
         bool NoIntermediateDisplay
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(57)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(57)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -596,7 +596,7 @@ namespace QuavaDex
         /// in one call.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(58)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetDetectorCorrectionInfo([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string devID, [System.Runtime.InteropServices.InAttribute()] bool darkEnabled, [System.Runtime.InteropServices.InAttribute()] bool blankEnabled, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string blankFile, [System.Runtime.InteropServices.InAttribute()] bool correctionEnabled);
         
         /// <summary>
@@ -604,22 +604,22 @@ namespace QuavaDex
         /// flags as bools.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(59)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetFirstDetectorCorrectionInfo([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string devID, out bool darkEnabled, out bool blankEnabled, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string blankFile, out bool correctionEnabled);
         
         /// <summary>
         /// Same out-parameter shape as GetFirstDetectorCorrectionInfo.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(60)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetNextDetectorCorrectionInfo([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string devID, out bool darkEnabled, out bool blankEnabled, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string blankFile, out bool correctionEnabled);
         
         [System.Runtime.InteropServices.DispIdAttribute(((int)(61)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void PostProcessLTData([System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TalsaNix.IJYDataObject devData);
         
         [System.Runtime.InteropServices.DispIdAttribute(((int)(62)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void PostProcessFinalLTData([System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TalsaNix.IJYDataObject devData);
 
 
@@ -630,38 +630,38 @@ namespace QuavaDex
         short CurrentGroupNumber
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(63)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(63)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(((int)(64)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GroupDataObjects();
         
         [System.Runtime.InteropServices.DispIdAttribute(((int)(65)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void PostProcessLTADData([System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TalsaNix.IJYDataObject devData);
         
         [System.Runtime.InteropServices.DispIdAttribute(((int)(66)))]
         bool NoGraph
         {
             [System.Runtime.InteropServices.DispIdAttribute(((int)(66)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [System.Runtime.InteropServices.DispIdAttribute(((int)(66)))]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(((int)(67)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CleanupSinkMgr();
         
         /// <summary>
@@ -669,7 +669,7 @@ namespace QuavaDex
         /// they must not be renumbered to close the gap.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(501)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetAxisRangeEven([System.Runtime.InteropServices.InAttribute()] QuavaDex.jyBasicAxis whichAxis, [System.Runtime.InteropServices.InAttribute()] QuavaDex.jySupportedAxisType Type, [System.Runtime.InteropServices.InAttribute()] double min, [System.Runtime.InteropServices.InAttribute()] double max, [System.Runtime.InteropServices.InAttribute()] double increment, [System.Runtime.InteropServices.InAttribute()] TalsaNix.jyUnits units);
         
         /// <summary>
@@ -677,7 +677,7 @@ namespace QuavaDex
         /// its inputs.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(502)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetAxisRangeEven([System.Runtime.InteropServices.InAttribute()] QuavaDex.jyBasicAxis whichAxis, out QuavaDex.jySupportedAxisType Type, out double min, out double max, out double increment, out TalsaNix.jyUnits units);
         
         /// <summary>
@@ -685,14 +685,14 @@ namespace QuavaDex
         /// COM side receives the address of the first element.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(503)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetAxisRangeArbitrary([System.Runtime.InteropServices.InAttribute()] QuavaDex.jyBasicAxis whichAxis, [System.Runtime.InteropServices.InAttribute()] QuavaDex.jySupportedAxisType Type, [System.Runtime.InteropServices.InAttribute()] double numPoints, [System.Runtime.InteropServices.InAttribute()] ref double points, [System.Runtime.InteropServices.InAttribute()] TalsaNix.jyUnits units);
         
         /// <summary>
         /// Number of points and points both come back as doubles through out parameters.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(504)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetAxisRangeArbitrary([System.Runtime.InteropServices.InAttribute()] QuavaDex.jyBasicAxis whichAxis, out QuavaDex.jySupportedAxisType Type, out double numPoints, out double points, out TalsaNix.jyUnits units);
         
         /// <summary>
@@ -700,7 +700,7 @@ namespace QuavaDex
         /// passed as missing values, not as nulls.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(505)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetAxisBoundOperation([System.Runtime.InteropServices.InAttribute()] QuavaDex.jyBasicAxis whichAxis, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TalsaNix.IJYSystemReqd device, [System.Runtime.InteropServices.InAttribute()] QuavaDex.jyOpAction action, [System.Runtime.InteropServices.InAttribute()] QuavaDex.jyOpPriority priority, [System.Runtime.InteropServices.InAttribute()] TalsaNix.jyExpCommand cmd, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param1Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param2Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param2, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param3Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param3, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param4Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param4);
         
         /// <summary>
@@ -708,7 +708,7 @@ namespace QuavaDex
         /// values.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(506)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AddEveryPointOperation([System.Runtime.InteropServices.InAttribute()] QuavaDex.jyBasicAxis whichAxis, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TalsaNix.IJYSystemReqd device, [System.Runtime.InteropServices.InAttribute()] QuavaDex.jyOpAction action, [System.Runtime.InteropServices.InAttribute()] QuavaDex.jyOpPriority priority, [System.Runtime.InteropServices.InAttribute()] TalsaNix.jyExpCommand cmd, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param1Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param2Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param2, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param3Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param3, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param4Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param4);
         
         /// <summary>
@@ -716,7 +716,7 @@ namespace QuavaDex
         /// axis.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(507)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AddRecurringOperation([System.Runtime.InteropServices.InAttribute()] QuavaDex.jyBasicAxis whichAxis, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TalsaNix.IJYSystemReqd device, [System.Runtime.InteropServices.InAttribute()] double startVal, [System.Runtime.InteropServices.InAttribute()] double endVal, [System.Runtime.InteropServices.InAttribute()] double increment, [System.Runtime.InteropServices.InAttribute()] QuavaDex.jyOpType opType, [System.Runtime.InteropServices.InAttribute()] QuavaDex.jyOpAction action, [System.Runtime.InteropServices.InAttribute()] QuavaDex.jyOpPriority priority, [System.Runtime.InteropServices.InAttribute()] TalsaNix.jyExpCommand cmd, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param1Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param2Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param2, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param3Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param3, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param4Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param4);
         
         /// <summary>
@@ -724,7 +724,7 @@ namespace QuavaDex
         /// as the other operations.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(508)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AddOneTimeOperation([System.Runtime.InteropServices.InAttribute()] QuavaDex.jyBasicAxis whichAxis, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TalsaNix.IJYSystemReqd device, [System.Runtime.InteropServices.InAttribute()] double axisVal, [System.Runtime.InteropServices.InAttribute()] QuavaDex.jyOpType opType, [System.Runtime.InteropServices.InAttribute()] QuavaDex.jyOpAction action, [System.Runtime.InteropServices.InAttribute()] QuavaDex.jyOpPriority priority, [System.Runtime.InteropServices.InAttribute()] TalsaNix.jyExpCommand cmd, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param1Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param2Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param2, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param3Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param3, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param4Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param4);
         
         /// <summary>
@@ -732,28 +732,28 @@ namespace QuavaDex
         /// crosses to COM.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(509)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AddArbitraryOperations([System.Runtime.InteropServices.InAttribute()] QuavaDex.jyBasicAxis whichAxis, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TalsaNix.IJYSystemReqd device, [System.Runtime.InteropServices.InAttribute()] double numVals, [System.Runtime.InteropServices.InAttribute()] ref double valList, [System.Runtime.InteropServices.InAttribute()] QuavaDex.jyOpType opType, [System.Runtime.InteropServices.InAttribute()] QuavaDex.jyOpAction action, [System.Runtime.InteropServices.InAttribute()] QuavaDex.jyOpPriority priority, [System.Runtime.InteropServices.InAttribute()] TalsaNix.jyExpCommand cmd, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param1Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param2Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param2, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param3Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param3, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param4Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param4);
         
         /// <summary>
         /// This takes no axis or priority argument, unlike the axis-bound operations.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(510)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AddStartOperation([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TalsaNix.IJYSystemReqd device, [System.Runtime.InteropServices.InAttribute()] QuavaDex.jyOpAction action, [System.Runtime.InteropServices.InAttribute()] TalsaNix.jyExpCommand cmd, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param1Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param2Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param2, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param3Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param3, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param4Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param4);
         
         /// <summary>
         /// Same shape as AddStartOperation.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(511)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AddEndOperation([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TalsaNix.IJYSystemReqd device, [System.Runtime.InteropServices.InAttribute()] QuavaDex.jyOpAction action, [System.Runtime.InteropServices.InAttribute()] TalsaNix.jyExpCommand cmd, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param1Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param2Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param2, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param3Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param3, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param4Type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param4);
         
         /// <summary>
         /// The detail level and format select the text returned; the result comes back as a BSTR.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(512)))]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetExpAsText([System.Runtime.InteropServices.InAttribute()] QuavaDex.jyExpAsTextDetailLevel detailLevel, [System.Runtime.InteropServices.InAttribute()] int whichFormat);
     }

@@ -19,7 +19,7 @@ namespace QuavaDex
 	public interface IJYInitEngine
 	{
 		[DispId(1)]
-		void SetSystemRef([MarshalAs(UnmanagedType.Interface)] TalsaNix.IJYSystemAdvanced system);
+		void SetSystemRef([MarshalAs(UnmanagedType.Interface)] QuavaDex.IJYSystemAdvanced system);
 		[DispId(2)]
 		void Initialize(TalsaNix.jyInitializationMode mode, [Optional, MarshalAs(UnmanagedType.Struct), In] object forceEmulate, [Optional, MarshalAs(UnmanagedType.Struct), In] object serialize);
 	}
@@ -31,7 +31,7 @@ namespace QuavaDex
 	public interface IJYInitialization
 	{
 		[DispId(1)]
-		void InitializeSystem([MarshalAs(UnmanagedType.Interface), In] TalsaNix.IJYSystemAdvanced system, [Optional, MarshalAs(UnmanagedType.Struct), In] object mode, [Optional, MarshalAs(UnmanagedType.Struct), In] object forceEmulate, [Optional, MarshalAs(UnmanagedType.Struct), In] object serialize);
+		void InitializeSystem([MarshalAs(UnmanagedType.Interface), In] QuavaDex.IJYSystemAdvanced system, [Optional, MarshalAs(UnmanagedType.Struct), In] object mode, [Optional, MarshalAs(UnmanagedType.Struct), In] object forceEmulate, [Optional, MarshalAs(UnmanagedType.Struct), In] object serialize);
 	}
 
 	[ComImport]
@@ -63,11 +63,11 @@ namespace QuavaDex
 		[DispId(9)]
 		short CheckAbort();
 		[DispId(10)]
-		void ConnectSystem([MarshalAs(UnmanagedType.Interface)] TalsaNix.IJYSystemAdvanced sys);
+		void ConnectSystem([MarshalAs(UnmanagedType.Interface)] QuavaDex.IJYSystemAdvanced sys);
 		[DispId(11)]
 		void SetResults([MarshalAs(UnmanagedType.Interface), In] TalsaNix.IJYResultsObject resultObjs);
 		[DispId(12)]
-		void SetExpRef([MarshalAs(UnmanagedType.Interface), In] TalsaNix.IJYExperimentAdvanced expAdv);
+		void SetExpRef([MarshalAs(UnmanagedType.Interface), In] QuavaDex.IJYExperimentAdvanced expAdv);
 		[DispId(13)]
 		void SetSMRef([MarshalAs(UnmanagedType.Interface), In] QuavaDex.IJYSinkManagerInterface smCoClass);
 	}
@@ -84,7 +84,7 @@ namespace QuavaDex
 	public interface IJYSinkManagerInterface
 	{
 		[DispId(1)]
-		void Initialize([MarshalAs(UnmanagedType.Interface)] TalsaNix.IJYExperimentAdvanced expAdv);
+		void Initialize([MarshalAs(UnmanagedType.Interface)] QuavaDex.IJYExperimentAdvanced expAdv);
 		/// <summary>
 		/// This declares a COM method named Finalize, not the .NET finalizer; since this is an
 		/// interface, the runtime never calls it during garbage collection, so callers must invoke
@@ -95,7 +95,7 @@ namespace QuavaDex
 		[DispId(3)]
 		void GetCurrentResult([MarshalAs(UnmanagedType.Interface)] out TalsaNix.IJYResultsObject result);
 		[DispId(4)]
-		int GetDataObjectCount([MarshalAs(UnmanagedType.Interface)] TalsaNix.IJYExperimentAdvanced expAdv);
+		int GetDataObjectCount([MarshalAs(UnmanagedType.Interface)] QuavaDex.IJYExperimentAdvanced expAdv);
 		[DispId(5)]
 		void IncrementCycle();
 		[DispId(6)]
@@ -115,7 +115,7 @@ namespace QuavaDex
 		[DispId(13)]
 		void IncrementAccumulation();
 		[DispId(14)]
-		int GetDataObjectFormulaCount([MarshalAs(UnmanagedType.Interface)] TalsaNix.IJYExperimentAdvanced expAdv);
+		int GetDataObjectFormulaCount([MarshalAs(UnmanagedType.Interface)] QuavaDex.IJYExperimentAdvanced expAdv);
 		/// <summary>
 		/// The halt flag comes back as a 16-bit value, matching a COM VARIANT_BOOL rather than a
 		/// .NET bool.
@@ -201,7 +201,7 @@ namespace QuavaDex
 
 		[DispId(14)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		TalsaNix.IJYExperimentBasic GetCurrentExperiment();
+		QuavaDex.IJYExperimentBasic GetCurrentExperiment();
 
 		[DispId(16)]
 		void OpenAllShutters();
@@ -224,7 +224,7 @@ namespace QuavaDex
 		/// </summary>
 		[DispId(20)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		object GetCurrentConfigSysInfo([In] TalsaNix.jyCurrentConfigSysInfoType infoType);
+		object GetCurrentConfigSysInfo([In] QuavaDex.jyCurrentConfigSysInfoType infoType);
 
 		[DispId(21)]
 		int GetCurrentApplicationType();

@@ -472,6 +472,9 @@ namespace QuavaDex
         ///    manager use.
         /// </summary>
         jyEngTypeConfiguration = 4,
+        CFG_ENG = jyEngTypeConfiguration,
+        jyConfigEngine = jyEngTypeConfiguration,
+        jyEngConfigBrowser = jyEngTypeConfiguration,
     }
 
     /// <summary>
@@ -1025,6 +1028,11 @@ namespace QuavaDex
 
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetMCorrectionFile();
+
+        public virtual extern event _IJYSystemReqdEvents_InitializedEventHandler Initialized;
+        public virtual extern event _IJYSystemReqdEvents_OperationStatusEventHandler OperationStatus;
+        public virtual extern event _IJYSystemReqdEvents_UpdateEventHandler Update;
+        public virtual extern event _IJYSystemReqdEvents_CriticalErrorEventHandler CriticalError;
     }
 
     /// <summary>

@@ -140,7 +140,7 @@ namespace QuavaDex {
         /// Each handler gets its own sink helper and its own Advise cookie, so adding the same
         /// delegate twice creates two separate COM subscriptions and it is invoked twice per event.
         /// </summary>
-        public void add_Initialized(_IJYSystemReqdEvents_InitializedEventHandler value) {
+        public event _IJYSystemReqdEvents_InitializedEventHandler Initialized { add {
             _IJYSystemReqdEvents_SinkHelper tmpSinkHelper;
             int tmpdwCookie;
             try {
@@ -171,7 +171,7 @@ namespace QuavaDex {
         /// helpers with an equal delegate stay connected. An unknown delegate or an empty provider
         /// is ignored silently.
         /// </summary>
-        public void remove_Initialized(_IJYSystemReqdEvents_InitializedEventHandler value) {
+        remove {
             int tmpSinkCount = 0;
             int tmpCount;
             _IJYSystemReqdEvents_SinkHelper tmpSinkHelper;
@@ -213,13 +213,13 @@ namespace QuavaDex {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        }}
         
         /// <summary>
         /// Same pattern as add_Initialized, for the OperationStatus event: one helper and one
         /// Advise cookie per handler.
         /// </summary>
-        public void add_OperationStatus(_IJYSystemReqdEvents_OperationStatusEventHandler value) {
+        public event _IJYSystemReqdEvents_OperationStatusEventHandler OperationStatus { add {
             _IJYSystemReqdEvents_SinkHelper tmpSinkHelper;
             int tmpdwCookie;
             try {
@@ -243,7 +243,7 @@ namespace QuavaDex {
         /// Same removal rules as remove_Initialized, matching only helpers that carry an
         /// OperationStatus delegate.
         /// </summary>
-        public void remove_OperationStatus(_IJYSystemReqdEvents_OperationStatusEventHandler value) {
+        remove {
             int tmpSinkCount = 0;
             int tmpCount;
             _IJYSystemReqdEvents_SinkHelper tmpSinkHelper;
@@ -274,12 +274,12 @@ namespace QuavaDex {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        }}
         
         /// <summary>
         /// Same pattern as add_Initialized, for the Update event.
         /// </summary>
-        public void add_Update(_IJYSystemReqdEvents_UpdateEventHandler value) {
+        public event _IJYSystemReqdEvents_UpdateEventHandler Update { add {
             _IJYSystemReqdEvents_SinkHelper tmpSinkHelper;
             int tmpdwCookie;
             try {
@@ -303,7 +303,7 @@ namespace QuavaDex {
         /// Same removal rules as remove_Initialized, matching only helpers that carry an Update
         /// delegate.
         /// </summary>
-        public void remove_Update(_IJYSystemReqdEvents_UpdateEventHandler value) {
+        remove {
             int tmpSinkCount = 0;
             int tmpCount;
             _IJYSystemReqdEvents_SinkHelper tmpSinkHelper;
@@ -334,12 +334,12 @@ namespace QuavaDex {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        }}
         
         /// <summary>
         /// Same pattern as add_Initialized, for the CriticalError event.
         /// </summary>
-        public void add_CriticalError(_IJYSystemReqdEvents_CriticalErrorEventHandler value) {
+        public event _IJYSystemReqdEvents_CriticalErrorEventHandler CriticalError { add {
             _IJYSystemReqdEvents_SinkHelper tmpSinkHelper;
             int tmpdwCookie;
             try {
@@ -363,7 +363,7 @@ namespace QuavaDex {
         /// Same removal rules as remove_Initialized, matching only helpers that carry a
         /// CriticalError delegate.
         /// </summary>
-        public void remove_CriticalError(_IJYSystemReqdEvents_CriticalErrorEventHandler value) {
+        remove {
             int tmpSinkCount = 0;
             int tmpCount;
             _IJYSystemReqdEvents_SinkHelper tmpSinkHelper;
@@ -394,7 +394,7 @@ namespace QuavaDex {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        }}
         
         /// <summary>
         /// The container is only cast and stored here; no connection is made until the first

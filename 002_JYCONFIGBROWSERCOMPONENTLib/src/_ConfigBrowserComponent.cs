@@ -65,7 +65,7 @@ namespace JYCONFIGBROWSERCOMPONENTLib
 
         public void Dispose(  )
         {
-            this.Finalize(  );
+            this.Cleanup(  );
             // Cleanup has already run above, so the finalizer is skipped to avoid running it
             // twice.
             GC.SuppressFinalize(  this );

@@ -792,6 +792,8 @@ namespace EvraNix
         #endregion
     }
 
+    // ResumeItemInfoManual is built from ResumeItemInfoManual.cs, the fuller copy.
+#if false
     /// <summary>
     /// A list box entry that pairs one file name, shown through ToString, with the group entry it
     /// belongs to.
@@ -812,4 +814,5 @@ namespace EvraNix
             return msResumeMetadataLabel;
         }
     }
+#endif
 }

@@ -1537,7 +1537,7 @@ namespace EvraNix
                 IJYSystemReqd oCurDevice = null;
                 // Devices are walked with GetFirstDevice and GetNextDevice until the reference
                 // comes back null.
-                mJySysAdv.GetFirstDevice(ref oCurDevice);
+                mJySysAdv.GetFirstDevice(out oCurDevice);
 
                 while (oCurDevice != null)
                 {
@@ -1659,7 +1659,7 @@ namespace EvraNix
                             msUniqueIdSc = string.Copy(curDeviceInfo);
                             TalsaNix.IJYSampleChangerReqd samchgDev = (TalsaNix.IJYSampleChangerReqd)oCurDevice;
                             // The highest sample changer position replaces the default of 1.
-                            samchgDev.GetIndexMaxPosition(ref mnScMaxPos, System.Reflection.Missing.Value);
+                            samchgDev.GetIndexMaxPosition(out mnScMaxPos, System.Reflection.Missing.Value);
                         }
                         else if (curDevType == jyDeviceType.jyDevTempController)
                         {
@@ -1673,7 +1673,7 @@ namespace EvraNix
                     }
 
                     //Get next Device
-                    mJySysAdv.GetNextDevice(ref oCurDevice);
+                    mJySysAdv.GetNextDevice(out oCurDevice);
                 } // while (oCurDevice != null)
 
                 bReturn = true;
@@ -2278,8 +2278,8 @@ namespace EvraNix
                                                 {
                                                     i++;
                                                     reader.MoveToNextAttribute();
-                                                    string sSaveFolder = fs.msDestinationFolder;
-                                                    SB.Append(" " + reader.Name + "=\"" + sSaveFolder + "\"");
+                                                    string sResultsFolder = fs.msDestinationFolder;
+                                                    SB.Append(" " + reader.Name + "=\"" + sResultsFolder + "\"");
                                                 }
                                                 else if (reader.Name.Contains("RAYLEIGH_MASKING_SLIT_WIDTH"))
                                                 {

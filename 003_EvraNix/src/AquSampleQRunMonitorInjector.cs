@@ -895,8 +895,8 @@ namespace EvraNix
                         System.Windows.Forms.Application.DoEvents();
                         System.Threading.Thread.Sleep(100);
                     }
-                    else if (meInjStatus >= InjectorCtrl.RxStatus.AcquisitionAwaitingStart
-                        && meInjStatus <= InjectorCtrl.RxStatus.AcquisitionAbort)
+                    else if (meInjStatus >= InjectorCtrl.RxStatus.WaitForEvent1
+                        && meInjStatus <= InjectorCtrl.RxStatus.WaitForEvent15)
                     {
                         MethodInvoker callback = null;
 
@@ -949,8 +949,8 @@ namespace EvraNix
                 if (mCurrentSequence == InjectorSequence.AcquisitionBlank
                     || mCurrentSequence == InjectorSequence.AcquisitionSample)
                 {
-                    if (meInjStatus >= InjectorCtrl.RxStatus.AcquisitionAwaitingStart
-                        && meInjStatus <= InjectorCtrl.RxStatus.AcquisitionAbort)
+                    if (meInjStatus >= InjectorCtrl.RxStatus.WaitForEvent1
+                        && meInjStatus <= InjectorCtrl.RxStatus.WaitForEvent15)
                     {
                         // The acquisition wait is acknowledged only once per
                         // AcknowledgeAquisitionComplete call, and only while the status is inside

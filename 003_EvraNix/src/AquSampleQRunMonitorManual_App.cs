@@ -477,7 +477,7 @@ namespace EvraNix
             // Loop through the Ex and Em monos to get Config Browser Defaults
             TalsaNix.jyDeviceType oJyDeviceType;
             TalsaNix.IJYSystemReqd oIJYSysReqd = null;
-            oJySysAdv.GetFirstDevice(ref oIJYSysReqd);
+            oJySysAdv.GetFirstDevice(out oIJYSysReqd);
             while (oIJYSysReqd != null)
             {
                 try
@@ -520,7 +520,7 @@ namespace EvraNix
                     string s = ex.Message;
                 }
 
-                oJySysAdv.GetNextDevice(ref oIJYSysReqd);
+                oJySysAdv.GetNextDevice(out oIJYSysReqd);
             }
         }
 

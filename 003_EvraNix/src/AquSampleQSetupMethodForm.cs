@@ -596,7 +596,7 @@ namespace EvraNix
             // get the first device info
             jyDeviceType eDevType;
             IJYSystemReqd pIJSysDevTemp = null;
-            mJySysAdv.GetFirstDevice( ref pIJSysDevTemp );
+            mJySysAdv.GetFirstDevice( out pIJSysDevTemp );
             while ( pIJSysDevTemp != null )
             {
                try
@@ -638,7 +638,7 @@ namespace EvraNix
                            mdExMonoWlLimitHigh = 1000;
                            jyMonoMoveType eMoveType = jyMonoMoveType.jyMoveMirror;     // left over from prior coding - not used in this API going forward, but is still in interface - could be modified in the future
                            SlitLocation eSlit = SlitLocation.jyMonoSlitEntrance;
-                           pIJMono.IsTargetWithinLimits( eMoveType, dTargetPos, ref oMove, ref mdExMonoWlLimitLow, ref mdExMonoWlLimitHigh, eSlit );
+                           pIJMono.IsTargetWithinLimits( eMoveType, dTargetPos, out oMove, out mdExMonoWlLimitLow, out mdExMonoWlLimitHigh, eSlit );
 
                            // get the Xenon lamp status
                            try
@@ -710,7 +710,7 @@ namespace EvraNix
                      bool bIsEmulating = false;
 
                      // The chip size reported by the CCD replaces the defaults of 1000 by 64.
-                     pIJCcd.GetChipSize( ref nChipWidth, ref nChipHeight );
+                     pIJCcd.GetChipSize( out nChipWidth, out nChipHeight );
                      mnActiveXPixels = nChipWidth;
                      mnActiveYPixels = nChipHeight;
 
@@ -728,14 +728,14 @@ namespace EvraNix
                      List<long> lValue = new List<long>();
                      string sADC = "";
                      long lADC = 0;
-                     lADC = pIJCcd.GetFirstADC( ref sADC );
+                     lADC = pIJCcd.GetFirstADC( out sADC );
                      // GetFirstADC and GetNextADC return -1 when there are no more ADCs; the names
                      // and ids collected are not used later in this method.
                      while ( lADC != -1 )
                      {
                         sValue.Add( sADC );
                         lValue.Add( lADC );
-                        lADC = pIJCcd.GetNextADC( ref sADC );
+                        lADC = pIJCcd.GetNextADC( out sADC );
                      }
 
                      // get wavelength coverage
@@ -743,7 +743,7 @@ namespace EvraNix
                      double dWlLow = 0;
                      // Coverage depends on mdSpectroFixedWl, so an emission monochromator listed
                      // before the CCD changes the result; otherwise the 350 nm default is used.
-                     pIJCcd.GetWavelengthCoverage( mdSpectroFixedWl, jyUnits.jyUnitNanometers, ref dWlHigh, ref dWlLow );
+                     pIJCcd.GetWavelengthCoverage( mdSpectroFixedWl, jyUnits.jyUnitNanometers, out dWlHigh, out dWlLow );
                      // A zero from either bound, or an emulated CCD, falls back to fixed bounds so
                      // the per-pixel math below still gets a positive range.
                      if ( bIsEmulating == true || dWlLow == 0 || dWlHigh == 0 )
@@ -768,7 +768,7 @@ namespace EvraNix
 
                      int nWidth = 0;
                      int nHeight = 0;
-                     pIJCcd.GetChipSize( ref nWidth, ref nHeight );
+                     pIJCcd.GetChipSize( out nWidth, out nHeight );
                      // For example, 83.06 to 630.69 nm over 1000 pixels gives about 0.5476 nm per
                      // pixel.
                      double dNmPerPixel = ( mdEmCcdWlConverageHigh - mdEmCcdWlConverageLow ) / nWidth;
@@ -810,7 +810,7 @@ namespace EvraNix
                      IJYSampleChangerReqd pIJSampler = (IJYSampleChangerReqd)pIJSysDevTemp;
 
                      // get the maximum position index
-                     pIJSampler.GetIndexMaxPosition( ref mnScMaxPos, Missing.Value );
+                     pIJSampler.GetIndexMaxPosition( out mnScMaxPos, Missing.Value );
                   }
 
                   // temperature controller
@@ -821,7 +821,7 @@ namespace EvraNix
                      IJYTemperatureControllerReqd pIJTempCtrl = (IJYTemperatureControllerReqd)pIJSysDevTemp;
                      // The defaults above are overwritten through the ref arguments only when a
                      // temperature controller is found.
-                     pIJTempCtrl.getDefaultSetPoint( ref mdTcDefaultSetPoint, ref mdTcDefaultTolerance, ref mdTcDefaultEqilTime );
+                     pIJTempCtrl.getDefaultSetPoint( out mdTcDefaultSetPoint, out mdTcDefaultTolerance, out mdTcDefaultEqilTime );
                      mdTcTempLimitLow = pIJTempCtrl.TemperatureLimitLo;
                      mdTcTempLimitHigh = pIJTempCtrl.TemperatureLimitHi;
                   }
@@ -833,7 +833,7 @@ namespace EvraNix
                finally
                {
                   // move on to the next device
-                  mJySysAdv.GetNextDevice( ref pIJSysDevTemp );
+                  mJySysAdv.GetNextDevice( out pIJSysDevTemp );
                }
             }
          }

@@ -446,7 +446,7 @@ namespace EvraNix
                         Application.DoEvents();
 
                         if ((mAquRunMonitorInjector.CurrentSequence == InjectorSequence.None) &&
-                            (mAquRunMonitorInjector.InjectorStatus == InjectorCtrl.RxStatus.Ready))
+                            (mAquRunMonitorInjector.InjectorStatus == InjectorCtrl.RxStatus.NotRunning))
                         {
                             bMonitorStatusUpdated = true;
                         }
@@ -534,7 +534,7 @@ namespace EvraNix
                 }
 
                 // Handle Injector Errors
-                if (mAquRunMonitorInjector.CurrentSequence == InjectorSequence.Error)
+                if (mAquRunMonitorInjector.CurrentSequence == InjectorSequence.StatusError)
                 {
                     InjectorMethods im = mAlratoAquSampleQ.mInjectorParams.mInjectorMethods;
 
@@ -664,9 +664,9 @@ namespace EvraNix
             // Should add gap?
             bAddAirGap = false;
 
-            // The pre-fill air gap is added for any gap type other than None. Its volume includes
+            // The pre-fill air gap is added for Before and BeforeAndAfter. Its volume includes
             // the needle volume so the gap actually reaches the loop.
-            if (im.meAirGapType != AirGapType.None)
+            if (im.meAirGapType != AirGapType.After)
             {
                 bAddAirGap = true;
             }
@@ -794,9 +794,9 @@ namespace EvraNix
             //
             bAddAirGap = false;
 
-            // This test is "!= After", so the second air gap is added for every gap type except
-            // After, None included. It is not the mirror image of the pre-fill test above.
-            if (im.meAirGapType != AirGapType.After)
+            // The second air gap is added for After and BeforeAndAfter, the mirror image of the
+            // pre-fill test above.
+            if (im.meAirGapType != AirGapType.Before)
             {
                 bAddAirGap = true;
             }
@@ -1018,7 +1018,7 @@ namespace EvraNix
             // settled into a ready state. An abort return skips the reset of OriginAcqComplete
             // below.
             while (!bReady && 
-                (rxStatus != InjectorCtrl.RxStatus.Ready));
+                (rxStatus != InjectorCtrl.RxStatus.NotRunning));
 
             // Reset flag
             mAquRunMonitorInjector.OriginAcqComplete = false;
@@ -1897,7 +1897,7 @@ namespace EvraNix
                 try
                 {
                     sConfigDeviceId = jyConfig.GetFirstSampleChangerByConfig(
-                        sCurrentProjectNameLoaded, ref sConfigDeviceType);
+                        sCurrentProjectNameLoaded, out sConfigDeviceType);
                 }
                 catch (Exception scErr)
                 {
@@ -1929,7 +1929,7 @@ namespace EvraNix
                         object objIn = jySampChanNumChan.Uniqueid;
                         // The maximum position read from the device sets the wrap point for the
                         // prompt position. Any failure falls back to a single position.
-                        jySampChanNumChan.GetIndexMaxPosition(ref nSampleChanPosMax, objIn);
+                        jySampChanNumChan.GetIndexMaxPosition(out nSampleChanPosMax, objIn);
 
                         mnExpSamplePromptMax = nSampleChanPosMax;
                     }
@@ -2131,7 +2131,7 @@ namespace EvraNix
 
                         // The cursor advances only when a device was returned. An operation
                         // without a device keeps abc unchanged, so the loop never ends.
-                        mExperimentAdv.GetNextStartOp(ref abc);
+                        mExperimentAdv.GetNextStartOp(out abc);
                     }
                 }
             }

@@ -201,7 +201,8 @@ namespace EvraNix
         WashNeedleLastBlank,
         WashNeedleLastSample,
         AcquisitionBlank,
-        AcquisitionSample
+        AcquisitionSample,
+        ResetToInitialConditions
     };
 
     public enum ManualDateTimeFileType

@@ -797,7 +797,7 @@ namespace EvraNix
                     //Add airgap <add airgap here, not in foreach loop below!> 
                     if (mInjectorMethods.mMethodSampleAirGap.mbUseMethod)
                     {
-                        if (this.mInjectorMethods.meAirGapType == AirGapType.BeforeOnly ||
+                        if (this.mInjectorMethods.meAirGapType == AirGapType.Before ||
                             this.mInjectorMethods.meAirGapType == AirGapType.BeforeAndAfter)
                         {
                             uTotalVolume += this.mInjectorMethods.mMethodBlankAirGap.muVolume;
@@ -868,7 +868,7 @@ namespace EvraNix
                     //Add airgap 
                     if (mInjectorMethods.mMethodSampleAirGap.mbUseMethod)
                     {
-                        if (this.mInjectorMethods.meAirGapType == AirGapType.BeforeOnly ||
+                        if (this.mInjectorMethods.meAirGapType == AirGapType.Before ||
                             this.mInjectorMethods.meAirGapType == AirGapType.BeforeAndAfter)
                         {
                             uTotalVolume += this.mInjectorMethods.mMethodSampleAirGap.muVolume;

@@ -743,7 +743,7 @@ namespace EvraNix
                 //Let's inquire and insure the injector is not busy.
                 mInjectorCtrl.GetStatusUserProg();
                 InjectorCtrl.RxStatus eWashStatus = mInjectorCtrl.StatusVal;
-                if (eWashStatus != InjectorCtrl.RxStatus.Valid)
+                if (eWashStatus != InjectorCtrl.RxStatus.NotRunning)
                 {
                     string sMsg = "Injector is currently performing a wash cycle.";
                     sMsg += Environment.NewLine;
@@ -849,7 +849,7 @@ namespace EvraNix
                 //Let's inquire and insure the injector is not busy.
                 mInjectorCtrl.GetStatusUserProg();
                 InjectorCtrl.RxStatus eWashStatus = mInjectorCtrl.StatusVal;
-                if (eWashStatus != InjectorCtrl.RxStatus.Valid)
+                if (eWashStatus != InjectorCtrl.RxStatus.NotRunning)
                 {
                     string sMsg = "Injector is currently performing a wash cycle.";
                     sMsg += Environment.NewLine;

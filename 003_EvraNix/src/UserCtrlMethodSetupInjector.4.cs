@@ -301,7 +301,7 @@ namespace EvraNix
                     if (oRow.Tag.GetType() == typeof(InjectorMethodAction))
                     {
                         oAction = (InjectorMethodAction)oRow.Tag;
-                        if (oAction.meMethodType == InjectorMethod.Wash)
+                        if (oAction.meMethodType == EvraNix.InjectorMethod.Wash)
                         {
                             // Wash volume is sample loop volume × wash count + flow cell volume +
                             // flow cell tubing volume. For example, a 100 µL loop, 3 washes, a 50
@@ -323,7 +323,7 @@ namespace EvraNix
                     if (oRow.Tag.GetType() == typeof(InjectorMethodAction))
                     {
                         oAction = (InjectorMethodAction)oRow.Tag;
-                        if (oAction.meMethodType == InjectorMethod.Wash)
+                        if (oAction.meMethodType == EvraNix.InjectorMethod.Wash)
                         {
                             oAction.muVolume = oInjectVolConfig.munVolSampleLoop;
                             oAction.muVolume *= mInjectorParams.mInjectorMethods.muWashCount;

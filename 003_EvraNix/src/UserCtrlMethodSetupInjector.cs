@@ -325,6 +325,15 @@ namespace EvraNix
         }
 
         /// <summary>
+        /// The tabs are owner drawn (OwnerDrawFixed), so each caption is painted here.
+        /// </summary>
+        private void tabControlInjector_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            TextRenderer.DrawText(e.Graphics, tabControlInjector.TabPages[e.Index].Text, e.Font, e.Bounds, tabControlInjector.ForeColor,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
+
+        /// <summary>
         /// An auto-centred flow cell disables the first flush buffer entry. The vial group
         /// descriptions are rebuilt because the volume used per vial depends on this setting.
         /// </summary>

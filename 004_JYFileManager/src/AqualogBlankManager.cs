@@ -496,6 +496,7 @@ namespace JYFileManager
             if (!DeleteBlankFile(sFile))
                 return bRes;
 
+            mAlratoAqualogBlank.mExpParamsFile.CopyParams(mAlratoAqualogBlank.mExpParamsComp);
             mAlratoAqualogBlank.msTimeStamp = String.Format("{0} {1}", DateTime.Now.ToShortDateString(), DateTime.Now.ToShortTimeString());
 
             // Get Version Number of Blank Object
@@ -1169,9 +1170,7 @@ namespace JYFileManager
                     sRes = String.Copy("Dual-FL Kinetics Emission");
                     break;
                 case AqualogExperimentType.DualFlKineticsEmissionAbsorbance:
-                    // This gives the same text as DualFlKineticsAbsorbance, so a mismatch between
-                    // these two types shows two identical names.
-                    sRes = String.Copy("Dual-FL Kinetics Absorbance");
+                    sRes = String.Copy("Dual-FL Kinetics Emission Absorbance");
                     break;
                 case AqualogExperimentType.DualFlKineticsEEM:
                     sRes = String.Copy("Dual-FL Kinetics EEM");

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 
-using AqualogBlankManager;
+using static JYFileManager.AqualogBlankManager;
 
 namespace JYFileManager
 {
@@ -155,5 +155,11 @@ namespace JYFileManager
         {
             get;
         }
+    }
+
+    // COM event source of AqualogBlankManager; the class raises no events.
+    [Guid("5C0E7A52-3B1D-4F6E-9A28-7D4B1E6C9F03"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface AqualogBlankManagerEvents
+    {
     }
 }

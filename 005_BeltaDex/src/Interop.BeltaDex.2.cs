@@ -14,7 +14,7 @@ namespace BeltaDex
 	[Guid("54A63560-2FB2-11D6-96B4-00B0D023FA85")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
-    public class JYSampleChangerInterfaceClass : TalsaNix.IJYSampleChangerReqd, JYSampleChangerInterface, _IJYDeviceReqdEvents_Event
+    public class JYSampleChangerInterfaceClass : TalsaNix.IJYSampleChangerReqd, JYSampleChangerInterface
 	{
 		
 		/// <summary>

@@ -68,21 +68,13 @@ namespace BeltaDex {
     /// </summary>
     internal interface _IJYDeviceReqdEvents_Event {
         
-        void add_Initialize(_IJYDeviceReqdEvents_InitializeEventHandler a);
+        event _IJYDeviceReqdEvents_InitializeEventHandler Initialize;
         
-        void remove_Initialize(_IJYDeviceReqdEvents_InitializeEventHandler a);
+        event _IJYDeviceReqdEvents_OperationStatusEventHandler OperationStatus;
         
-        void add_OperationStatus(_IJYDeviceReqdEvents_OperationStatusEventHandler a);
+        event _IJYDeviceReqdEvents_UpdateEventHandler Update;
         
-        void remove_OperationStatus(_IJYDeviceReqdEvents_OperationStatusEventHandler a);
-        
-        void add_Update(_IJYDeviceReqdEvents_UpdateEventHandler a);
-        
-        void remove_Update(_IJYDeviceReqdEvents_UpdateEventHandler a);
-        
-        void add_CriticalError(_IJYDeviceReqdEvents_CriticalErrorEventHandler a);
-        
-        void remove_CriticalError(_IJYDeviceReqdEvents_CriticalErrorEventHandler a);
+        event _IJYDeviceReqdEvents_CriticalErrorEventHandler CriticalError;
     }
     
     internal sealed partial class _IJYDeviceReqdEvents_EventProvider : _IJYDeviceReqdEvents_Event, System.IDisposable {
@@ -131,7 +123,7 @@ namespace BeltaDex {
         /// Each added handler gets its own sink and its own Advise cookie, so the device calls
         /// every sink separately and each can be unadvised alone.
         /// </summary>
-        public void add_Initialize(_IJYDeviceReqdEvents_InitializeEventHandler a) {
+        public event _IJYDeviceReqdEvents_InitializeEventHandler Initialize { add { _IJYDeviceReqdEvents_InitializeEventHandler a = value;
             // All add and remove calls lock the same provider, so the connection point and sink
             // list change one caller at a time.
             lock (this) {
@@ -157,7 +149,7 @@ namespace BeltaDex {
         /// Does nothing when no handler has ever been added or after the last one was removed,
         /// since the list is then null.
         /// </summary>
-        public void remove_Initialize(_IJYDeviceReqdEvents_InitializeEventHandler a) {
+        remove { _IJYDeviceReqdEvents_InitializeEventHandler a = value;
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int tmp;
@@ -197,9 +189,9 @@ namespace BeltaDex {
                     }
                 }
             }
-        }
+        }}
         
-        public void add_OperationStatus(_IJYDeviceReqdEvents_OperationStatusEventHandler a) {
+        public event _IJYDeviceReqdEvents_OperationStatusEventHandler OperationStatus { add { _IJYDeviceReqdEvents_OperationStatusEventHandler a = value;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -215,7 +207,7 @@ namespace BeltaDex {
             }
         }
         
-        public void remove_OperationStatus(_IJYDeviceReqdEvents_OperationStatusEventHandler a) {
+        remove { _IJYDeviceReqdEvents_OperationStatusEventHandler a = value;
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int tmp;
@@ -241,9 +233,9 @@ namespace BeltaDex {
                     }
                 }
             }
-        }
+        }}
         
-        public void add_Update(_IJYDeviceReqdEvents_UpdateEventHandler a) {
+        public event _IJYDeviceReqdEvents_UpdateEventHandler Update { add { _IJYDeviceReqdEvents_UpdateEventHandler a = value;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -259,7 +251,7 @@ namespace BeltaDex {
             }
         }
         
-        public void remove_Update(_IJYDeviceReqdEvents_UpdateEventHandler a) {
+        remove { _IJYDeviceReqdEvents_UpdateEventHandler a = value;
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int tmp;
@@ -285,9 +277,9 @@ namespace BeltaDex {
                     }
                 }
             }
-        }
+        }}
         
-        public void add_CriticalError(_IJYDeviceReqdEvents_CriticalErrorEventHandler a) {
+        public event _IJYDeviceReqdEvents_CriticalErrorEventHandler CriticalError { add { _IJYDeviceReqdEvents_CriticalErrorEventHandler a = value;
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -303,7 +295,7 @@ namespace BeltaDex {
             }
         }
         
-        public void remove_CriticalError(_IJYDeviceReqdEvents_CriticalErrorEventHandler a) {
+        remove { _IJYDeviceReqdEvents_CriticalErrorEventHandler a = value;
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int tmp;
@@ -329,7 +321,7 @@ namespace BeltaDex {
                     }
                 }
             }
-        }
+        }}
         
         /// <summary>
         /// The argument must implement IConnectionPointContainer; otherwise the cast throws here

@@ -725,13 +725,14 @@ namespace SolroNex
                         else
                         {
                             // -1 signals that this configuration has no device at the requested
-                            // position. If no configuration matches at all, the token is left at
-                            // its incremented value and the ids stay empty.
+                            // position. If no configuration matches at all, the token is set to
+                            // -1 after the loop as well and the ids stay empty.
                             nToken = -1;
                         }
-                        break;
+                        return;
                     }
                 }
+                nToken = -1;
             }
             catch (System.Exception ex)
             {
@@ -772,7 +773,7 @@ namespace SolroNex
             try 
             {
                 //Accessory
-                if (jyDevType == jyDeviceTypeCM.jyDevTypeAccessory)
+                if (jyDevType == jyDeviceTypeCM.jyDevTypeUndefined)
                 {
                     if (nToken >= 0)
                     {

@@ -181,6 +181,21 @@ namespace SolroNex
                         }
 
                     }
+                    else if (jyDevType == jyDeviceTypeCM.jyDevTypeMicroscope)
+                    {
+                        devnum = mAlratoConfigs.mListComponentMicroscopes.Count;
+                        if (devnum > 0)
+                        {
+                            lastdev = mAlratoConfigs.mListComponentMicroscopes[devnum - 1];
+                            sLastId = GetNextAvailableIdNumericString(lastdev.msUniqueId);
+                            sUniqueId = String.Format("Microscope{0}", sLastId);
+                        }
+                        else
+                        {
+                            sUniqueId = "Microscope1";
+                        }
+
+                    }
 
                 }
                 else
@@ -693,6 +708,7 @@ namespace SolroNex
                     if (sConfigId.CompareTo(sysconfig.msConfigId) == 0)
                     {
                         sysconfig.Devices.Clear();
+                        mAlratoConfigs.SetConfigSaveRequired(true);
                         bRet = true;
                         break;   // Break out of loop after first matching config name found
                     }
@@ -768,6 +784,7 @@ namespace SolroNex
                 newconfig.msConfigDisplayName = string.Copy(sConfigDisplayName);
 
                 mAlratoConfigs.mJySystemConfigurations.Configurations.Add(newconfig);
+                mAlratoConfigs.SetConfigSaveRequired(true);
 
                 bRet = true;
 

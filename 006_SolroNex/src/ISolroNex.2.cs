@@ -486,4 +486,10 @@ namespace SolroNex
 		bool GetGlobalSysIntermedDispFileControlInfo([In] int nCtrlIndex, [Out] out object oCtrlName, [Out] out object oPropFile);
 		bool SetGlobalSysIntermedDispFileControlInfo([In] int nCtrlIndex, [In] object oCtrlName, [In] object oPropFile);
 	}
+
+	[Guid("5E2C8D41-7B3A-4F6E-9A1D-3C0B7E4F2A96")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface IConfigManagerEvents
+	{
+	}
 }

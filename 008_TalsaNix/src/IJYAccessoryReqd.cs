@@ -12,7 +12,7 @@ namespace TalsaNix {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("CE2CF430-F785-416B-B27D-FCE780F7DAAC")]
     [System.Runtime.InteropServices.ComImport()]
-    public interface IJYAccessoryReqd : TalsaNix.ISystemDevice {
+    public interface IJYAccessoryReqd : TalsaNix.IJYSystemReqd {
         
         /// <summary>
         /// DispIds are fixed by the type library and have gaps (16, 17, 102, 106, 107). Do not

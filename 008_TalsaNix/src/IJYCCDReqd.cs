@@ -678,7 +678,7 @@ namespace TalsaNix
         /// which affects wavelength mapping such as GetWavelengthCoverage.
         /// </summary>
         [DispId(324)]
-        void SetMono([In(), MarshalAs(UnmanagedType.Interface)] ISystemDevice iMono, [In()] bool onExitPortAxial);
+        void SetMono([In(), MarshalAs(UnmanagedType.Interface)] IJYSystemReqd iMono, [In()] bool onExitPortAxial);
         
         [DispId(325)]
         void SetMonoProperty([In()] jyHardwareProperty whichProperty, [In(), MarshalAs(UnmanagedType.Struct)] object propVal);
@@ -716,7 +716,7 @@ namespace TalsaNix
         }
         
         [DispId(331)]
-        void GetMono([MarshalAs(UnmanagedType.Interface)] out ISystemDevice iMono);
+        void GetMono([MarshalAs(UnmanagedType.Interface)] out IJYSystemReqd iMono);
         
         /// <summary>
         /// start and end are given in the units that are passed in, for the mono at the given

@@ -11,13 +11,13 @@ namespace TalsaNix
     /// every cast of a runtime-callable wrapper to this type throws InvalidCastException.
     /// </summary>
     [ComImport, Guid("7963F672-D074-4F67-B15C-AF022065927E"), TypeLibType((short) 0x1040)]
-    public interface IJYMonoReqd : ISystemDevice
+    public interface IJYMonoReqd : IJYSystemReqd
     {
         /// <summary>
         /// Vtable slots follow declaration order in this interface, not the DispIds. Inserting,
         /// removing or reordering any member shifts every later slot, so early-bound calls land on
         /// the wrong native method. A ComImport interface does not reuse the base interface's
-        /// slots, so every member is declared here in full, including those that ISystemDevice also
+        /// slots, so every member is declared here in full, including those that IJYSystemReqd also
         /// declares.
         /// </summary>
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

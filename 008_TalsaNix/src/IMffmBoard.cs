@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Runtime.CompilerServices;
-using TalsaNix;
+namespace TalsaNix;
 
 /// <summary>
 /// Dual COM interface: callers may bind through the vtable or through IDispatch by DispId. Member
@@ -13,10 +13,10 @@ using TalsaNix;
 /// wrong member.
 /// </summary>
 [ComImport, Guid("F9C10665-B9A6-48AA-9FB8-DD4003AB77E0"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
-public interface IMffmBoard : ISystemDevice
+public interface IMffmBoard : IJYSystemReqd
 {
     /// <summary>
-    /// Members inherited from ISystemDevice are declared again here. COM interop does not place
+    /// Members inherited from IJYSystemReqd are declared again here. COM interop does not place
     /// base-interface members in a derived interface's vtable, so these first slots must keep the
     /// base order. InternalCall with MethodCodeType.Runtime means there is no managed body; the
     /// runtime forwards each call to the COM object.

@@ -10,7 +10,7 @@ namespace TalsaNix
 	[ComImport]
 	[Guid("3F657125-3CD5-40A6-B55E-C5320F5866DC")]
 	[TypeLibType( TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable )]
-	public interface ISCDDetector : IJYDetectorReqd
+	public interface IJYSCDReqd : IJYDetectorReqd
 	{
 		[DispId(1)]
 		void Load();

@@ -921,7 +921,7 @@ namespace TalsaNix {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1300)]
         void SetDSP([System.Runtime.InteropServices.InAttribute()] 
-                        [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] TalsaNix.ISystemDevice iDSP);
+                        [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] TalsaNix.IJYSystemReqd iDSP);
         
         /// <summary>
         /// DISPID: 1301

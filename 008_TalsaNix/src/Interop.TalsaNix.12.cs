@@ -11,7 +11,7 @@ namespace TalsaNix {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3B59085A-B951-45C9-ABAD-41E8E96B8DE5")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
-    public interface ISystemDevice : IJYDeviceReqd {
+    public interface IJYSystemReqd : IJYDeviceReqd {
         
         /// <summary>
         /// InternalCall with no body means each call is routed by the runtime callable wrapper to

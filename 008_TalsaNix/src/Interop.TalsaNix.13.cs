@@ -11,7 +11,7 @@ namespace TalsaNix
     [TypeLibType(4160)]
     [Guid("741D1929-DD4D-4526-A6C7-44D0FF9AF7EF")]
     [ComImport]
-    public interface IJYTCSPCdataReqd : ISystemDevice
+    public interface IJYTCSPCdataReqd : IJYSystemReqd
     {
         /// <summary>
         /// InternalCall with no body means the runtime forwards each member to the COM object;

@@ -13,7 +13,7 @@ namespace TalsaNix
     [System.Runtime.InteropServices.GuidAttribute("E0CB0E6C-1B50-4F2E-85EC-771E2217744B")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
-    public interface IJYDetectorReqd : ISystemDevice
+    public interface IJYDetectorReqd : IJYSystemReqd
     {
         
         /// <summary>

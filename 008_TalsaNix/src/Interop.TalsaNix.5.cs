@@ -10,7 +10,7 @@ namespace TalsaNix {
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("0DABCD1C-4A57-4E78-AD6B-C28A89CB9E80")]
-    public interface IJYLightSourceReqd : ISystemDevice {
+    public interface IJYLightSourceReqd : IJYSystemReqd {
         
         /// <summary>
         /// Load and Save take no arguments; what they read or write is decided entirely on the

@@ -11,10 +11,10 @@ namespace TalsaNix {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F8B6C5A2-DCEC-4607-A033-CA5F12977658")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-    public interface IJYMFFDSPReqd : ISystemDevice {
+    public interface IJYMFFDSPReqd : IJYSystemReqd {
         
         /// <summary>
-        /// Members such as Load and Save are redeclared here rather than taken from ISystemDevice.
+        /// Members such as Load and Save are redeclared here rather than taken from IJYSystemReqd.
         /// A ComImport interface's vtable holds only the members declared in that interface, so the
         /// inherited base interface adds no slots to it. These redeclarations must keep their place
         /// at the top so they fill the same slots as in the native interface.
@@ -733,10 +733,10 @@ namespace TalsaNix {
         
         /// <summary>
         /// The sample changer is passed as an interface pointer, so the native side receives a COM
-        /// reference to the same ISystemDevice object.
+        /// reference to the same IJYSystemReqd object.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(2015)]
-        void SetSampleChanger([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TalsaNix.ISystemDevice iSampleChanger);
+        void SetSampleChanger([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TalsaNix.IJYSystemReqd iSampleChanger);
         
         /// <summary>
         /// A polarizer is registered per jyPolarizerType, and GetPolarizer looks it up by the same
@@ -744,7 +744,7 @@ namespace TalsaNix {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(2016)]
         void SetPolarizer(
-                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TalsaNix.ISystemDevice iPolarizer, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] TalsaNix.IJYSystemReqd iPolarizer, 
                     [System.Runtime.InteropServices.InAttribute()] TalsaNix.jyPolarizerType polType);
         
         /// <summary>
@@ -752,11 +752,11 @@ namespace TalsaNix {
         /// callable wrapper on the managed side.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(2017)]
-        void GetSampleChanger([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out TalsaNix.ISystemDevice iSampleChanger);
+        void GetSampleChanger([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out TalsaNix.IJYSystemReqd iSampleChanger);
         
         [System.Runtime.InteropServices.DispIdAttribute(2018)]
         void GetPolarizer(
                     [System.Runtime.InteropServices.InAttribute()] TalsaNix.jyPolarizerType polType, 
-                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out TalsaNix.ISystemDevice iPolarizer);
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out TalsaNix.IJYSystemReqd iPolarizer);
     }
 }

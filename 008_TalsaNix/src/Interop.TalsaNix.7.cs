@@ -16,7 +16,7 @@ namespace TalsaNix
     [ComImport()]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("1510E1BA-7B13-407A-894C-236D59DD014E")]
-    public interface IPmtDevice : ISCDDetector
+    public interface IPmtDevice : IJYSCDReqd
     {
         
         /// <summary>
@@ -1068,7 +1068,7 @@ namespace TalsaNix
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(1912)]
-        new void SetDSP([In, MarshalAs(UnmanagedType.Interface)] ISystemDevice iDSP);
+        new void SetDSP([In, MarshalAs(UnmanagedType.Interface)] IJYSystemReqd iDSP);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(1913)]

@@ -10,7 +10,7 @@ namespace TalsaNix
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("791237ED-5146-4604-899C-CA35E9932702")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
-    public interface IJYPhosReqd : TalsaNix.ISCDDetector
+    public interface IJYPhosReqd : TalsaNix.IJYSCDReqd
     {
         
         /// <summary>

@@ -594,7 +594,7 @@ namespace TalsaNix
         /// reference to the object passed in.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1407)]
-        void SetDSP([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ISystemDevice iDSP);
+        void SetDSP([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] IJYSystemReqd iDSP);
         
         [System.Runtime.InteropServices.DispIdAttribute(1408)]
         void SetCurrentSubindex([System.Runtime.InteropServices.InAttribute()] int subIndex);
