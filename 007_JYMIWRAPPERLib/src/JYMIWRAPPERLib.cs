@@ -223,5 +223,7 @@ namespace JYMIWRAPPERLib {
         [System.Runtime.InteropServices.DispId(36)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string GetMCorrectionFile();
+
+        public virtual extern event _IJYMIWrapperCtrlEvents_CollectEventEventHandler CollectEvent;
     }
 }

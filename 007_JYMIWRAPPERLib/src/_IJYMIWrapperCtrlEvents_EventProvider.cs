@@ -63,7 +63,7 @@ namespace JYMIWRAPPERLib
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
-		public void add_CollectEvent(_IJYMIWrapperCtrlEvents_CollectEventEventHandler handler)
+		public event _IJYMIWrapperCtrlEvents_CollectEventEventHandler CollectEvent { add
 		{
 			_IJYMIWrapperCtrlEvents_SinkHelper helper;
 			int dwCookie;
@@ -81,7 +81,7 @@ namespace JYMIWRAPPERLib
 				// unchanged.
 				m_ConnectionPoint.Advise(helper, out dwCookie);
 				helper.m_dwCookie = dwCookie;
-				helper.m_CollectEventDelegate = handler;
+				helper.m_CollectEventDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
@@ -93,7 +93,7 @@ namespace JYMIWRAPPERLib
 			}
 		}
 
-		public void remove_CollectEvent(_IJYMIWrapperCtrlEvents_CollectEventEventHandler handler)
+		remove
 		{
 			int count;
 			int i;
@@ -113,7 +113,7 @@ namespace JYMIWRAPPERLib
 							helper = (_IJYMIWrapperCtrlEvents_SinkHelper)m_aEventSinkHelpers[i];
 							// Only the first matching helper is removed, so a handler added twice
 							// needs two removals.
-							if (null != helper.m_CollectEventDelegate && helper.m_CollectEventDelegate.Equals(handler))
+							if (null != helper.m_CollectEventDelegate && helper.m_CollectEventDelegate.Equals(value))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -140,7 +140,7 @@ namespace JYMIWRAPPERLib
 					System.Threading.Monitor.Exit(this);
 				}
 			}
-		}
+		}}
 
 		public _IJYMIWrapperCtrlEvents_EventProvider(object pContainer)
 		{
@@ -148,12 +148,12 @@ namespace JYMIWRAPPERLib
 		}
 
 		/// <summary>
-		/// Finalize runs the same teardown, and suppressing finalization afterwards keeps it from
+		/// Cleanup runs the finalizer's teardown, and suppressing finalization afterwards keeps it from
 		/// running twice.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -10,5 +10,6 @@ public enum SlitLocation
 	Front_Exit,
 	Side_Exit,
 	First_Intermediate,
-	Second_Intermediate
+	Second_Intermediate,
+	jyMonoSlitEntrance = Front_Entrance
 }

@@ -124,6 +124,12 @@ namespace EXPERIMENTENGINELib {
         [DispId(21)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetSignalMaxLimit([In] int maxSignalLimit);
+        
+        public virtual extern event _IJYSinkManagerInterfaceEvents_UpdateEventHandler Update;
+        public virtual extern event _IJYSinkManagerInterfaceEvents_ExperimentCompleteEventHandler ExperimentComplete;
+        public virtual extern event _IJYSinkManagerInterfaceEvents_KillPreviewEventHandler KillPreview;
+        public virtual extern event _IJYSinkManagerInterfaceEvents_KillExperimentEventHandler KillExperiment;
+        public virtual extern event _IJYSinkManagerInterfaceEvents_PauseExperimentEventHandler PauseExperiment;
     }
 
     /// <summary>

@@ -336,5 +336,8 @@ namespace EXPERIMENTENGINELib {
         
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string GetMCorrectionFile();
+        
+        public virtual extern event _IJYBatchExperimentEvents_BatchDataReadyEventHandler BatchDataReady;
+        public virtual extern event _IJYBatchExperimentEvents_BatchStatusEventHandler BatchStatus;
     }
 }

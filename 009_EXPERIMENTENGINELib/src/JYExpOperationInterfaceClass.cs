@@ -37,97 +37,99 @@ namespace EXPERIMENTENGINELib {
         /// rather than assume a bool.
         /// </summary>
         [DispId(4)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object get_Done();
+        public virtual extern object Done
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
         
         /// <summary>
         /// The getter and setter share DispId 5 because they are the two halves of one COM
         /// property; the same holds for each later pair.
         /// </summary>
         [DispId(5)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_Type([In] QuavaDex.jyOpType pVal);
-        
-        [DispId(5)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern QuavaDex.jyOpType get_Type();
-        
-        [DispId(6)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_priority([In] QuavaDex.jyOpPriority pVal);
+        public virtual extern QuavaDex.jyOpType Type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [DispId(6)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern QuavaDex.jyOpPriority get_priority();
+        public virtual extern QuavaDex.jyOpPriority priority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [DispId(7)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_action([In] QuavaDex.jyOpAction pVal);
-        
-        [DispId(7)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern QuavaDex.jyOpAction get_action();
-        
-        [DispId(8)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_Command([In] TalsaNix.jyExpCommand cmd);
+        public virtual extern QuavaDex.jyOpAction action
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [DispId(8)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern TalsaNix.jyExpCommand get_Command();
+        public virtual extern TalsaNix.jyExpCommand Command
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [DispId(9)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern double get_Start();
-        
-        [DispId(9)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_Start([In] double pVal);
-        
-        [DispId(10)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern double get_Stop();
+        public virtual extern double Start
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
         
         [DispId(10)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_Stop([In] double pVal);
+        public virtual extern double Stop
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
         
         [DispId(11)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern double get_Interval();
-        
-        [DispId(11)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_Interval([In] double pVal);
+        public virtual extern double Interval
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
         
         /// <summary>
         /// Index is a double here, while AbsoluteAxisIndex below is an int.
         /// </summary>
         [DispId(12)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern double get_Index();
-        
-        [DispId(12)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_Index([In] double pVal);
+        public virtual extern double Index
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
         
         /// <summary>
         /// Save writes into an existing XML DOM, so the caller supplies both the document and the
@@ -135,11 +137,11 @@ namespace EXPERIMENTENGINELib {
         /// </summary>
         [DispId(13)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void Save([In] [MarshalAs(UnmanagedType.Interface)] QuavaDex.IXMLDOMDocument pDoc, [In] [MarshalAs(UnmanagedType.Interface)] QuavaDex.IXMLDOMNode pNode);
+        public virtual extern void Save([In] [MarshalAs(UnmanagedType.Interface)] TalsaNix.IXMLDOMDocument pDoc, [In] [MarshalAs(UnmanagedType.Interface)] TalsaNix.IXMLDOMNode pNode);
         
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void Load([In] [MarshalAs(UnmanagedType.Interface)] QuavaDex.IXMLDOMNode node);
+        public virtual extern void Load([In] [MarshalAs(UnmanagedType.Interface)] TalsaNix.IXMLDOMNode node);
         
         /// <summary>
         /// The device is passed by ref, so the caller's variable is both sent in and overwritten
@@ -172,14 +174,14 @@ namespace EXPERIMENTENGINELib {
         /// bool is marshalled with the default COM conversion, so no explicit MarshalAs is given.
         /// </summary>
         [DispId(19)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern bool get_AxisBound();
-        
-        [DispId(19)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_AxisBound([In] bool pVal);
+        public virtual extern bool AxisBound
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
         
         /// <summary>
         /// The value arrives as a VARIANT boxed in object, matching what AddParameter accepts for
@@ -190,23 +192,23 @@ namespace EXPERIMENTENGINELib {
         public virtual extern void GetParameter([In] TalsaNix.jyExpOpParamType paramType, [MarshalAs(UnmanagedType.Struct)] out object value);
         
         [DispId(21)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern int get_subpriority();
-        
-        [DispId(21)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_subpriority([In] int pVal);
-        
-        [DispId(22)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern int get_AbsoluteAxisIndex();
+        public virtual extern int subpriority
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
         
         [DispId(22)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        public virtual extern void set_AbsoluteAxisIndex([In] int pVal);
+        public virtual extern int AbsoluteAxisIndex
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
     }
 }

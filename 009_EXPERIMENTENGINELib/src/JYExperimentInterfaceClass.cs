@@ -1116,5 +1116,8 @@ namespace EXPERIMENTENGINELib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void OverrideFixedXYStagePosition([In, MarshalAs(UnmanagedType.BStr)] string newXYStagePosition);
+
+        public virtual extern event _IJYExperimentInterfaceEvents_UpdateEventHandler Update;
+        public virtual extern event _IJYExperimentInterfaceEvents_CompleteEventHandler Complete;
     }
 }

@@ -179,12 +179,12 @@ namespace EXPERIMENTENGINELib
 		}
 		
 		/// <summary>
-		/// Delegates to Finalize, declared outside this class, and then suppresses finalization so
+		/// Delegates to Cleanup, declared in this class's other part, and then suppresses finalization so
 		/// that cleanup does not run a second time.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -178,12 +178,12 @@ namespace EXPERIMENTENGINELib
 		}
 		
 		/// <summary>
-		/// Cleanup goes through Finalize, defined outside this file, and then finalization is
+		/// Cleanup goes through Cleanup, defined outside this file, and then finalization is
 		/// suppressed to avoid a second pass.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -283,12 +283,12 @@ namespace EXPERIMENTENGINELib
 		}
 		
 		/// <summary>
-		/// Cleanup runs through Finalize, defined outside this class, and then finalization is
+		/// Cleanup runs through Cleanup, defined in this class's other part, and then finalization is
 		/// suppressed so that it does not run again.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}
