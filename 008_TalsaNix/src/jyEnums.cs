@@ -75,7 +75,7 @@ public enum jyExpAqualogBlankSampleSetupType
 }
 
 /// <summary>
-/// Three naming schemes of the excitation and emission mono classes.
+/// Excitation and emission mono classes; the three naming schemes callers use share one value.
 /// </summary>
 public enum jyConfigDeviceClassification
 {
@@ -87,18 +87,18 @@ public enum jyConfigDeviceClassification
 	jyConfigClassEmSpectrograph,
 	jyConfigClassEmOwnerDefined,
 	jyConfigClassEmMonochromator,
-	jyCCDExMono1,
-	jyCCDExMono2,
-	jyHRExMono1,
-	jyHRExMono2,
-	jyCCDEmMono1,
-	jyCCDEmMono2,
-	jyHREmMono1,
-	jyHREmMono2,
-	MONO_EX,
-	MONO_EM_EX,
-	NIR_MONO_EMEX,
-	MONO_EX_OVEN
+	jyCCDExMono1 = jyConfigClassExDefault,
+	jyCCDExMono2 = jyConfigClassExScanning,
+	jyHRExMono1 = jyConfigClassExStatic,
+	jyHRExMono2 = jyConfigClassExOwnerDefined,
+	jyCCDEmMono1 = jyConfigClassEmBase,
+	jyCCDEmMono2 = jyConfigClassEmSpectrograph,
+	jyHREmMono1 = jyConfigClassEmOwnerDefined,
+	jyHREmMono2 = jyConfigClassEmMonochromator,
+	MONO_EX = jyConfigClassExDefault,
+	MONO_EM_EX = jyConfigClassExScanning,
+	NIR_MONO_EMEX = jyConfigClassExStatic,
+	MONO_EX_OVEN = jyConfigClassExOwnerDefined
 }
 
 public enum jyDeviceConfigProperty

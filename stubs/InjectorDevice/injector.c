@@ -24,6 +24,9 @@
 
 static const char *link_name = "/dev/ttyUSB0";
 static long step_ms = 300, next;
+/* Settings by PFC, preset with the identity: serial number, revisions (185 type 0 "1.05", 184 type 1
+   "T01.23-4"), part numbers, protocol version, configuration (wash port 2, cooling and heating),
+   configuration 2 (user programs), door closed. */
 static long par[10000] = { [2509] = 4711, [185] = 10500, [184] = 101234, [182] = 123456, [183] = 234567,
 	[179] = 345678, [181] = 30000, [178] = 2, [158] = 103, [159] = 100, [5300] = 1 };
 static int prog_pfc[256];
@@ -85,17 +88,20 @@ static void reply(int m, const char *s, int n)
 
 static void frame(int m, const char *f)
 {
-	char out[20];
+	char out[48];
 	int ln, pfc;
 	long v;
 	printf("< %.14s\n", f);
 	if (f[0] != '6' || f[1] != '1' || strspn(f + 2, "0123456789ABCDEFabcdef") < 2 || strspn(f + 4, "0123456789") < 10
-		|| sscanf(f, "61%2x%4d%6ld", &ln, &pfc, &v) != 3)
-		return reply(m, "\025", 1);
+		|| sscanf(f, "61%2x%4d%6ld", &ln, &pfc, &v) != 3) {
+		reply(m, "\025", 1);
+		return;
+	}
 	if (ln == 1 && (pfc == 1000 || pfc == 1001) && v < 10000) {
 		long val = v == 152 ? err * 1000 + status : v == 417 ? line : par[v];
 		snprintf(out, sizeof out, "\0026101%04ld%06ld\003", v, val);
-		return reply(m, out, 16);
+		reply(m, out, 16);
+		return;
 	}
 	if (action(pfc)) {
 		prog_pfc[ln] = pfc;
@@ -148,7 +154,7 @@ int main(int argc, char **argv)
 	signal(SIGUSR1, fault);
 	printf("injector on %s (%s)\n", link_name, ptsname(m));
 
-	char f[15], b[64];
+	char f[16], b[64];
 	int fn = -1;
 	for (;;) {
 		if (err)
@@ -170,7 +176,7 @@ int main(int argc, char **argv)
 			if (b[i] == 2)
 				fn = 0;
 			else if (b[i] == 3 && fn >= 0) {
-				if (fn == 14) frame(m, f);
+				if (fn == 14) f[14] = 0, frame(m, f);
 				else reply(m, "\025", 1);
 				fn = -1;
 			} else if (fn >= 0 && fn < 15)

@@ -23,10 +23,10 @@ namespace Instrument
         /// </summary>
         public abstract object Call(string member, object[] args);
 
-        /// <summary>Gives a number or bool the primitive type the interface declares.</summary>
+        /// <summary>Gives a number, bool or text the primitive or string type the interface declares.</summary>
         public static object Cast(object value, Type type)
         {
-            return value is IConvertible && type.IsPrimitive ? Convert.ChangeType(value, type, CultureInfo.InvariantCulture) : value;
+            return value is IConvertible && (type.IsPrimitive || type == typeof(string)) ? Convert.ChangeType(value, type, CultureInfo.InvariantCulture) : value;
         }
 
         public T As<T>()
