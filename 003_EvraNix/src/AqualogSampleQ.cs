@@ -2835,6 +2835,7 @@ namespace EvraNix
 
             // Refresh at this level - operations will be performed at this level
             mAlratoAquSampleQ = mFormRunMethod.mAlratoAquSampleQ;
+            mDAQmx6212Sipper = mFormRunMethod.mDAQmx6212;
             // Set flag to ok
             mFormRunMethod.mbRunMethodFormHasLastSampleQFile = true;
 

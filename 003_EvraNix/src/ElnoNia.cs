@@ -659,13 +659,14 @@ namespace EvraNix {
 							unTotalExps += (mSipperParams.mInfoSrcChan4.munSampleRepeats + 1);
 						}
 					}
+					unTotalExps *= mSipperParams.munSampleCyclesPerBlankCount;
 					// Account for blank measurement in total experiments
 					if(mSipperParams.mInfoBlank.mbBlankFileUse == false) {
 						++unTotalExps;
 					}
 					// The total is multiplied by the blank cycle count; e.g. two channels with 1
-					// repeat each plus a measured blank, over 3 cycles, gives (2+2+1)*3 = 15.
-					// munSampleCyclesPerBlankCount is shown but takes no part in this count.
+					// repeat each, 2 sample cycles per blank and a measured blank, over 3 cycles,
+					// gives ((2+2)*2+1)*3 = 27.
 					unTotalExps *= mSipperParams.munBlankCyclesCount;
 					strInfo.AppendFormat("[Total Number of Samples] {0}{1}", unTotalExps, Environment.NewLine);
 				} else if(mSettingsScan.mbEnableInjectorAutosampler) {

@@ -3,9 +3,12 @@
 // memory, shared by every task: a write is kept, a read gives what was written or the
 // input's idle level. DAQMX_STUB_INPUTS may name a file of lines such as
 // "Dev1/port0/line11=0", read on each read, that sets input levels (a leak, a blown fuse,
-// a missing sampler). No pulse train is generated; a counter keeps its frequency.
+// a missing sampler). No pulse train is generated; a counter keeps its frequency. Each write to
+// output lines and each start and stop of a counter is written to Trace ("DAQmx ..." lines), to
+// show what the board saw.
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Text.RegularExpressions;
 
@@ -46,6 +49,7 @@ namespace NationalInstruments.DAQmx
         // (leak, fuse and sampler inputs read 'no fault'), but the external contact idles low.
         static readonly Dictionary<string, bool> Levels = new Dictionary<string, bool>(StringComparer.OrdinalIgnoreCase) { { "Dev1/port0/line15", false } };
         internal readonly List<string> Lines = new List<string>();
+        string name;
 
         public Task()
         {
@@ -60,8 +64,8 @@ namespace NationalInstruments.DAQmx
         public Timing Timing { get; private set; }
         public Task Stream { get { return this; } }
 
-        public void Start() { }
-        public void Stop() { }
+        public void Start() { Trace.WriteLine("DAQmx " + COChannels[0].Name + " start at " + COChannels[0].PulseFrequency + " Hz"); }
+        public void Stop() { Trace.WriteLine("DAQmx " + COChannels[0].Name + " stop at " + COChannels[0].PulseFrequency + " Hz, peak " + COChannels[0].Peak + " Hz"); }
         public void Dispose() { }
 
         // "Dev1/Port0/line0:7" names lines 0 to 7 of that port.
@@ -72,11 +76,13 @@ namespace NationalInstruments.DAQmx
                 throw new DaqException("Invalid physical channel: " + lines);
             int first = int.Parse(m.Groups[3].Value), last = m.Groups[4].Success ? int.Parse(m.Groups[4].Value) : first;
             for (int i = first; i <= last; i++) Lines.Add(m.Groups[1].Value + m.Groups[2].Value + i);
+            name = lines;
         }
 
         internal void Write(bool[] data)
         {
             lock (Levels) for (int i = 0; i < Lines.Count; i++) Levels[Lines[i]] = data[i];
+            Trace.WriteLine("DAQmx " + name + " = " + string.Concat(Array.ConvertAll(data, b => b ? "1" : "0")));
         }
 
         internal bool[] Read()
@@ -111,7 +117,10 @@ namespace NationalInstruments.DAQmx
 
     public class COChannel
     {
-        public double PulseFrequency { get; set; }
+        double frequency;
+        internal string Name;
+        internal double Peak;
+        public double PulseFrequency { get { return frequency; } set { frequency = value; Peak = Math.Max(Peak, value); } }
     }
 
     public class COChannelCollection
@@ -122,7 +131,7 @@ namespace NationalInstruments.DAQmx
         public void CreatePulseChannelFrequency(string counter, string nameToAssignChannel, COPulseFrequencyUnits units,
             COPulseIdleState idleState, double initialDelay, double frequency, double dutyCycle)
         {
-            channels.Add(new COChannel { PulseFrequency = frequency });
+            channels.Add(new COChannel { PulseFrequency = frequency, Name = counter });
         }
     }
 
