@@ -15,6 +15,22 @@ static class Program
         AqualogSampleQ sampleQ = new AqualogSampleQ();
         if (!sampleQ.Initialize(wrapper))
             return 1;
+        if (args.Length == 2 && args[0] == "--sipat")
+        {
+            // SIPAT: the method file is set up with the user prompts bypassed, and the host runs
+            // each experiment between the SIPAT calls instead of the run dialog.
+            if (!sampleQ.SIPAT_SetupAndLoadSampleQFile(args[1]))
+                return 1;
+            for (bool bNext = sampleQ.SetupFirstExperiment(); bNext; bNext = sampleQ.SetupNextExperiment())
+            {
+                Console.WriteLine("SIPAT experiment {0} of {1}: repeat {2}, execute {3}", sampleQ.ExperimentCounterCurrent + 1,
+                    sampleQ.ExperimentCounterCurrent + sampleQ.ExperimentCounterRemaining,
+                    sampleQ.SIPAT_IsCurrentSampleQRepeat(), sampleQ.SIPAT_SampleQExecuteCurrentQ());
+                wrapper.RunAutoExp();
+                sampleQ.SIPAT_ExperimentComplete();
+            }
+            return 0;
+        }
         AquSampleQSetupResult result = (AquSampleQSetupResult)sampleQ.Setup();
         Console.WriteLine("Setup: {0}", result);
         if (result == AquSampleQSetupResult.AquExitOk)

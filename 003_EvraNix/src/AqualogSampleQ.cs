@@ -412,10 +412,17 @@ namespace EvraNix
             bool bReturn = false;
             bool bReady = false;
 
-            // Configure user vial pos...
-            if (mnExperimentCounterCurrent == 0)
+            // Configure user vial pos... A resume counts the vials taken by the experiments
+            // before the resume point: one for each blank and for each first repeat of a sample.
+            if (mnExperimentCounterCurrent == 0 || mbIsResumeExp)
             {
                 muInjectorVialIndex = 0;
+                for (int nExp = 0; nExp < mnExperimentCounterCurrent; nExp++)
+                {
+                    mAlratoAquSampleQ.mInjectorParams.GetBlankSampleIndicesFromCurrentExp(nExp,
+                        out int nBlank, out int nSample, out int nRepeat, out bool bIsBlank);
+                    if (bIsBlank || nRepeat == 0) muInjectorVialIndex++;
+                }
             }
 
             // Handle aborting, error, complete state if leftover ...
@@ -2128,11 +2135,9 @@ namespace EvraNix
                             abc.AddParameter(jyExpParamType, oExpParam);
                             return true;
                         }
-
-                        // The cursor advances only when a device was returned. An operation
-                        // without a device keeps abc unchanged, so the loop never ends.
-                        mExperimentAdv.GetNextStartOp(out abc);
                     }
+
+                    mExperimentAdv.GetNextStartOp(out abc);
                 }
             }
             catch (Exception abcErr)
@@ -2332,10 +2337,7 @@ namespace EvraNix
 
                         // Monitor sample prompt...
                         {
-                            // When no sample prompt was created, this reads a form that may be
-                            // disposed or null. The call only works once the form has been created
-                            // on an earlier experiment.
-                            if (mAquManualSampleInsertForm.DialogResult == DialogResult.Cancel)
+                            if (bManPromptSampleEnabled && mAquManualSampleInsertForm != null && mAquManualSampleInsertForm.DialogResult == DialogResult.Cancel)
                             {
                                 if (!bManPromptSampleDone)
                                 {
@@ -2971,7 +2973,7 @@ namespace EvraNix
             // Check the setup result...
             if (nSetupFileLoadOk != 1)
             {
-                mAquRunMonitorManual.Close();
+                if (mAquRunMonitorManual != null) mAquRunMonitorManual.Close();
                 return false;
             }
 
@@ -2979,6 +2981,8 @@ namespace EvraNix
 
             // Assign monitor display values
             ManualParams mp = mAlratoAquSampleQ.mManualParams;
+            mp.GetBlankSampleIndicesFromCurrentExp(mnExperimentCounterCurrent, out mnExpIndexBlank,
+                out mnExpIndexSample, out mnExpIndexRepeat, out mbExpIsBlank);
             int nExpRow = mp.mnTotalSamplesAndBlanksInExp;
             mAquRunMonitorManual.SetCurrentExperiment(
                 mnExperimentCounterCurrent + 1, nExpRow);
@@ -2987,8 +2991,6 @@ namespace EvraNix
             mAquRunMonitorManual.SetCurrentInfoBlank(
                 mnExpIndexBlank, nBlankSize);
 
-            // The blank index here is still the one left by the previous run or the constructor.
-            // This method does not recompute it.
             BlankGroup bg = mp.BlankGroups[mnExpIndexBlank];
 
             InfoBlankSampleManual ibsm = mp.mlInfoBlankSampleManualTotal[mnExperimentCounterCurrent];
