@@ -815,7 +815,7 @@ namespace EvraNix
                             sVersion += ".";
                             sVersion += sValue.Substring(3, 2);
                             sVersion += "-";
-                            sVersion += sValue.Substring(5, 2);
+                            sVersion += sValue.Substring(5, 1);
                         }
                         else if (sType.CompareTo("2") == 0)
                         {

@@ -795,7 +795,7 @@ namespace EvraNix
                     uTotalVolume += this.mInjectorConfig.mInjectorVolumeConfig.munVolFlowCell;
 
                     //Add airgap <add airgap here, not in foreach loop below!> 
-                    if (mInjectorMethods.mMethodSampleAirGap.mbUseMethod)
+                    if (mInjectorMethods.mMethodBlankAirGap.mbUseMethod)
                     {
                         if (this.mInjectorMethods.meAirGapType == AirGapType.Before ||
                             this.mInjectorMethods.meAirGapType == AirGapType.BeforeAndAfter)

@@ -910,8 +910,8 @@ namespace EvraNix
 
                     // All values are captured before the task starts, so changes to the page
                     // during the wash do not affect it.
-                    string sErr = mInjectorCtrl.SendProgramWashSampleLoop(unSpeedAspirate, unSpeedDispense,
-                        unVolSyringe, uVolumeToWash, mAlratoAquSampleQ.mFileSettings.msDestinationFolder);
+                    string sErr = mInjectorCtrl.SendProgramWashSampleLoop(uVolumeToWash, unVolSyringe,
+                        unSpeedAspirate, unSpeedDispense, mAlratoAquSampleQ.mFileSettings.msDestinationFolder);
 
                     if (sErr == null || sErr.Length == 0)
                     {
