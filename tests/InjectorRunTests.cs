@@ -37,6 +37,9 @@ public class InjectorRunTests : IDisposable
     public void Dispose()
     {
         answer.Dispose();
+        // Forms the plug-in keeps (the run dialog after Setup) would stay first in Application.OpenForms for later tests.
+        foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+            f.Dispose();
         device?.Kill();
         device?.WaitForExit();
         Directory.Delete(dir, true);
