@@ -1671,9 +1671,11 @@ namespace EvraNix
                     {
                         string sMsg = e.Message;
                     }
-
-                    //Get next Device
-                    mJySysAdv.GetNextDevice(out oCurDevice);
+                    finally
+                    {
+                        //Get next Device
+                        mJySysAdv.GetNextDevice(out oCurDevice);
+                    }
                 } // while (oCurDevice != null)
 
                 bReturn = true;

@@ -491,8 +491,6 @@ namespace EvraNix
                         {
                             // Get the Config Classification String
                             object osEng = oJySysAdv.GetEngineRef(QuavaDex.jyEngineTypes.CFG_ENG);
-                            // The loop's continue skips GetNextDevice at the end of the body, so
-                            // the same device is read again.
                             if (osEng == null)
                                 continue;
 
@@ -519,8 +517,10 @@ namespace EvraNix
                 {
                     string s = ex.Message;
                 }
-
-                oJySysAdv.GetNextDevice(out oIJYSysReqd);
+                finally
+                {
+                    oJySysAdv.GetNextDevice(out oIJYSysReqd);
+                }
             }
         }
 

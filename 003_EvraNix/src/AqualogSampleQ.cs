@@ -2128,11 +2128,8 @@ namespace EvraNix
                             abc.AddParameter(jyExpParamType, oExpParam);
                             return true;
                         }
-
-                        // The cursor advances only when a device was returned. An operation
-                        // without a device keeps abc unchanged, so the loop never ends.
-                        mExperimentAdv.GetNextStartOp(out abc);
                     }
+                    mExperimentAdv.GetNextStartOp(out abc);
                 }
             }
             catch (Exception abcErr)
@@ -2332,10 +2329,7 @@ namespace EvraNix
 
                         // Monitor sample prompt...
                         {
-                            // When no sample prompt was created, this reads a form that may be
-                            // disposed or null. The call only works once the form has been created
-                            // on an earlier experiment.
-                            if (mAquManualSampleInsertForm.DialogResult == DialogResult.Cancel)
+                            if (!bManPromptSampleDone && mAquManualSampleInsertForm.DialogResult == DialogResult.Cancel)
                             {
                                 if (!bManPromptSampleDone)
                                 {

@@ -680,15 +680,13 @@ namespace EvraNix {
 							// Blank group use blank file
 							strInfo.AppendFormat("[         ][{0}] {1}-{2}", sBlankGrpID, BlankGrpLoop.msSampleNum, BlankGrpLoop.msSampleID);
 							strInfo.AppendFormat("     Blank File: {0}", BlankGrpLoop.msBlankFileName);
-							// A blank that comes from a file still counts as one experiment but
-							// takes no tray vial.
-							unTotalExps += 1;
 						} else {
 							// Skip a tray vial position since blank group has no blank file!
 							string sTrayChIndex = mInjectorParams.GetTrayVialStringFromIndices(nTrayChannelIndex);
 							strInfo.AppendFormat("[{0}]", sTrayChIndex);
 							strInfo.AppendFormat("[{0}] {1}-{2}", sBlankGrpID, BlankGrpLoop.msSampleNum, BlankGrpLoop.msSampleID);
 							++nTrayChannelIndex;
+							unTotalExps += 1;
 						}
 						strInfo.Append(Environment.NewLine);
 
@@ -708,8 +706,6 @@ namespace EvraNix {
 					}
 					strInfo.AppendFormat("[Total Number of Samples] {0}{1}", unTotalExps, Environment.NewLine);
 				} else {
-					// In manual mode a blank without a blank file adds nothing to the total,
-					// unlike the sipper branch, which counts a measured blank.
 					foreach(BlankGroup BlankGrpLoop in mManualParams.BlankGroups) {
 
 						// SampleNum and SampleID already in global units form
@@ -718,6 +714,7 @@ namespace EvraNix {
 						if(BlankGrpLoop.mbUseBlankFile) {
 							// Blank group use blank file
 							strInfo.AppendFormat("     Blank File: {0}", BlankGrpLoop.msBlankFileName);
+						} else {
 							unTotalExps += 1;
 						}
 						strInfo.Append(Environment.NewLine);

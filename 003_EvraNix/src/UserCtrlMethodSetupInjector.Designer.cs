@@ -542,6 +542,8 @@ namespace EvraNix
             this.dataGridViewInjectorGrps.Size = new System.Drawing.Size(488, 298);
             this.dataGridViewInjectorGrps.TabIndex = 51;
             this.dataGridViewInjectorGrps.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataGridViewInjectorGrps_KeyDown);
+            this.dataGridViewInjectorGrps.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewInjectorGrps_CellDoubleClick);
+            this.dataGridViewInjectorGrps.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dataGridViewInjectorGrps_EditingControlShowing);
             // 
             // UseBlankFile
             // 

@@ -1906,6 +1906,9 @@ namespace EvraNix
             this.dataGridViewManual.RowTemplate.Height = 24;
             this.dataGridViewManual.Size = new Size(465, 233);
             this.dataGridViewManual.TabIndex = 37;
+            this.dataGridViewManual.CellDoubleClick += new DataGridViewCellEventHandler(this.dataGridViewManual_CellDoubleClick);
+            this.dataGridViewManual.CellMouseDown += new DataGridViewCellMouseEventHandler(this.dataGridViewManual_CellMouseDown);
+            this.dataGridViewManual.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.dataGridViewManual_EditingControlShowing);
             // 
             // UseBlankFile
             // 
