@@ -1,7 +1,7 @@
 // Stand-in for the host program's system (IJYSystemAdvanced) with its configuration engine
 // (IJYConfigEngine), for its configuration browser (IJYConfigBrowerInterface) and for the devices
 // (monos, CCD, SCD channels, sample changer, temperature controller): all read the configuration
-// in Devices.xml beside this assembly.
+// in Devices.xml beside this assembly, or in the file that INSTRUMENT_DEVICES names.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -27,7 +27,7 @@ namespace Instrument
         {
             // CodeBase, not Location, which is a copy's when a test runner shadow-copies the assembly.
             string folder = Path.GetDirectoryName(new Uri(typeof(Configuration).Assembly.CodeBase).LocalPath);
-            Xml = XElement.Load(Path.Combine(folder, "Devices.xml"));
+            Xml = XElement.Load(Environment.GetEnvironmentVariable("INSTRUMENT_DEVICES") ?? Path.Combine(folder, "Devices.xml"));
             Devices = Xml.Elements("Device").Select(e => new Device(e)).ToList();
         }
 
