@@ -2337,7 +2337,7 @@ namespace EvraNix
 
                         // Monitor sample prompt...
                         {
-                            if (bManPromptSampleEnabled && mAquManualSampleInsertForm != null && mAquManualSampleInsertForm.DialogResult == DialogResult.Cancel)
+                            if (!bManPromptSampleDone && mAquManualSampleInsertForm.DialogResult == DialogResult.Cancel)
                             {
                                 if (!bManPromptSampleDone)
                                 {
