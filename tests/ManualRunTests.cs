@@ -13,31 +13,45 @@ using Xunit;
 public class ManualRunTests : IDisposable
 {
     readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + "/";
-    readonly JYMIWrapperCtrl wrapper;
-    readonly AqualogSampleQ q = new AqualogSampleQ();
+    JYMIWrapperCtrl wrapper;
+    AqualogSampleQ q;
     readonly Queue<Func<bool>> steps = new Queue<Func<bool>>();
-    readonly HashSet<Form> done = new HashSet<Form>();
-    readonly Timer timer = new Timer { Interval = 50 };
     readonly List<string[]> prompts = new List<string[]>();
+    Timer timer;
+    bool busy;
+    DateTime last;
 
-    public ManualRunTests() : this(null) { }
-
-    ManualRunTests(string devices)
+    public ManualRunTests()
     {
         Directory.CreateDirectory(dir);
+        Attach(null);
+    }
+
+    // The host's start: the COM stand-ins registered (with the devices of the file given), the
+    // wrapper control handed to the plug-in.
+    void Attach(string devices)
+    {
         Environment.SetEnvironmentVariable("INSTRUMENT_DEVICES", devices);
         Instrument.Com.Register();
         wrapper = Instrument.Host.Create();
+        q = new AqualogSampleQ();
         Assert.True(q.Initialize(wrapper));
-        timer.Tick += (s, e) => { if (steps.Count > 0 && steps.Peek()()) steps.Dequeue(); };
-        timer.Start();
     }
 
     public void Dispose()
     {
-        timer.Dispose();
+        timer?.Dispose();
+        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
         Environment.SetEnvironmentVariable("INSTRUMENT_DEVICES", null);
         Directory.Delete(dir, true);
+    }
+
+    void Tick(object sender, EventArgs e)
+    {
+        if (!busy && steps.Count > 0 && steps.Peek()()) { steps.Dequeue(); last = DateTime.Now; }
+        // A step that waits too long stays queued, and the open dialogs are closed so that the test ends.
+        if (steps.Count > 0 && DateTime.Now - last > TimeSpan.FromSeconds(20))
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
     }
 
     // A method of blank groups B1.. with samples S1.. each, output to dir, no delays.
@@ -62,15 +76,24 @@ public class ManualRunTests : IDisposable
 
     static T Find<T>(Control f, string name) where T : Control => All(f).OfType<T>().First(c => c.Name == name || c.Text.Replace("&", "") == name);
 
-    // A step: when a form of type T (and caption) not yet handled is shown, act on it once.
+    // A step: when a form of type T (and caption) is shown, act on it; the next step waits until the action has begun.
     void On<T>(Action<T> act, string caption = null) where T : Form
     {
+        if (timer == null)
+        {
+            // Made here, on the test's thread, whose message loops (the dialogs', the plug-in's
+            // DoEvents) then run it.
+            timer = new Timer { Interval = 50 };
+            timer.Tick += Tick;
+            timer.Start();
+            last = DateTime.Now;
+        }
         steps.Enqueue(() =>
         {
-            T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible && !done.Contains(x) && (caption == null || x.Text == caption));
+            T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible && (caption == null || x.Text == caption));
             if (f == null) return false;
-            done.Add(f);
-            f.BeginInvoke(act, f);
+            busy = true;
+            f.BeginInvoke((Action)(() => { busy = false; act(f); }));
             return true;
         });
     }
@@ -139,5 +162,138 @@ public class ManualRunTests : IDisposable
         Assert.Contains("Experiment 06 of 06 [Blank 2, Sample 2, Repeat 0] Start Done", log);
         Assert.Contains("COMPLETED Aqualog SampleQ Execution", log);
         Assert.Contains("ResultsFolder=\"" + dir + "\"", File.ReadAllText(Directory.GetFiles(dir, "M_Exper_*.xml").Single()));
+    }
+
+    [Fact]
+    public void AttachHandsTheHostsCallsTheWrapperControl()
+    {
+        string file = Method(1, 1, m => m.SetExportOption(AquSampleQExportOpts.ACP, true));
+        var unattached = new AqualogSampleQ();
+        Assert.False(unattached.Initialize(null));
+        Assert.Equal(0, unattached.Setup());
+        Assert.True(unattached.AquSampleQLoad(file) && q.AquSampleQLoad(file));
+        unattached.GetFirstExportItem(out int item, out object value);
+        Assert.Equal(-1, item);
+        q.GetFirstExportItem(out item, out value);
+        Assert.Equal((int)AquSampleQExportOpts.ACP, item);
+    }
+
+    [Fact]
+    public void RunDialogRunBuildsTheExperimentFileAndCancelLeaves()
+    {
+        string file = Method(1, 1, m => m.mSettingsScan.mdIntegrationTimeSec = 2.5);
+        RunDialog(file, "buttonCancel");
+        Assert.Equal((int)AquSampleQSetupResult.AquExitOk, q.Setup());
+        Assert.Empty(Directory.GetFiles(dir, "*.xml"));
+
+        RunDialog(file, "buttonRunMethod");
+        Assert.Equal((int)AquSampleQSetupResult.AquRun, q.Setup());
+        string xml = File.ReadAllText(Directory.GetFiles(dir, "M_Exper_*.xml").Single());
+        Assert.Contains("<StartOp Device=\"Ccd_Em\"><Params><Param Type=\"IntegrationTime\" Value=\"2.5\"/>", xml);
+        Assert.Contains("<StartOp Device=\"Sch_1\">", xml);
+        Assert.Contains("<Axis Name=\"Excitation\" Device=\"Mono_Ex\"", xml);
+        Assert.DoesNotContain("AQUALOG_SQ", xml);
+    }
+
+    [Fact]
+    public void MethodEditorOpensTheMethodAndSavesWhatWasEdited()
+    {
+        string file = Method(1, 1);
+        RunDialog(file, "buttonOpenMethod");
+        On<AquSampleQSetupMethodForm>(f =>
+        {
+            Find<TextBox>(f, "DelayBetweenEachExp_TxtBox").Text = "3";
+            Find<Button>(f, "buttonOK").PerformClick();
+        });
+        Click("Save Changes?", "Yes");
+        Click("Save Aqualog Sample Q File", "Save");
+        Click("Sample Q Method", "buttonCancel");
+        Assert.Equal((int)AquSampleQSetupResult.AquExitOk, q.Setup());
+        Assert.Empty(steps);
+        var saved = new ElnoNia();
+        Assert.True(saved.Load(file, out saved));
+        Assert.Equal(3, saved.mManualParams.mDelayBetweenEachExp.GetDelayInSeconds());
+    }
+
+    [Fact]
+    public void PasswordLocksTheMethodEditorUntilItIsGiven()
+    {
+        string file = Method(1, 1, m => m.mFileSettings.msFilePassword = new PasswordEncryptDecrypt().EncryptToString("pw"));
+        bool lockedBefore = false, lockedAfterWrong = false, lockedAfterRight = true;
+        RunDialog(file, "buttonOpenMethod");
+        On<AquSampleQSetupMethodForm>(f =>
+        {
+            lockedBefore = !Find<Button>(f, "buttonAddBlankGroups").Enabled;
+            Find<TextBox>(f, "textBoxPasswordOrig").Text = "wrong";
+            Find<Button>(f, "buttonAcceptPassword").PerformClick();
+            lockedAfterWrong = !Find<Button>(f, "buttonAddBlankGroups").Enabled;
+            Find<TextBox>(f, "textBoxPasswordOrig").Text = "pw";
+            Find<Button>(f, "buttonAcceptPassword").PerformClick();
+            lockedAfterRight = !Find<Button>(f, "buttonAddBlankGroups").Enabled;
+            Find<Button>(f, "buttonCancel").PerformClick();
+        });
+        Click("Invalid Password", "OK");
+        Click("Sample Q Method", "buttonCancel");
+        q.Setup();
+        Assert.Empty(steps);
+        Assert.True(lockedBefore && lockedAfterWrong);
+        Assert.False(lockedAfterRight);
+    }
+
+    [Fact]
+    public void ListsAndValuesForTheHost()
+    {
+        Assert.True(q.AquSampleQLoad(Method(1, 1, m =>
+        {
+            m.SetPostProcessOption(AquSampleQPostProcessOpts.IFE, true, true);
+            m.SetPostProcessOption(AquSampleQPostProcessOpts.RayleighMaskOrder1_2, 10.0, true);
+            m.SetExportOption(AquSampleQExportOpts.PEM, true);
+            m.SetExportOption(AquSampleQExportOpts.ACP, true);
+            m.mInterpolParams.mbEnabled = true;
+            m.mInterpolParams.mdStepWavelenNm = 2;
+            m.mFileSettings.mbUseDateTimeFileLabel = true;
+        })));
+        var ops = new List<string>();
+        for (q.GetFirstPostProcessingOperation(out int op, out object p1, out object p2); op >= 0; q.GetNextPostProcessingOperation(out op, out p1, out p2))
+            ops.Add((AquSampleQPostProcessOpts)op + " " + p1);
+        Assert.Equal(new[] { "IFE True", "RayleighMaskOrder1_2 10" }, ops);
+        var items = new List<string>();
+        for (q.GetFirstExportItem(out int item, out object value); item >= 0; q.GetNextExportItem(out item, out value))
+            items.Add((AquSampleQExportOpts)item + " " + value);
+        Assert.Equal(new[] { "PEM True", "ACP True" }, items);
+        Assert.True(q.IsExportContourPlotsEnabled());
+        Assert.Equal(2, q.GetInterpolationStepValue());
+        Assert.True(q.IsUsingManualDateTimeFileLabel());
+    }
+
+    [Fact]
+    public void MonitorAbortEndsTheRunAndTheHostsWarningsAreLogged()
+    {
+        RunDialog(Method(1, 1), "buttonRunMethod");
+        On<AquSampleQSampleInsertForm>(f => Find<Button>(Application.OpenForms.OfType<AquSampleQRunMonitorManual>().Single(), "buttonAbort").PerformClick());
+        q.Setup();
+        Assert.False(q.SetupFirstExperiment());
+        Assert.True(q.SampleQIsAborting);
+        q.SetSaturationWarning();
+        q.SetAbortIndication();
+        string log = Read("AqualogSampleQLog.txt");
+        Assert.Contains("##### ABORTING", log);
+        Assert.Contains("##### WARNING: CCD SATURATION OCCURRED #####", log);
+        Assert.Contains("##### ABORT OCCURRED #####", log);
+        Assert.Empty(Application.OpenForms.OfType<AquSampleQRunMonitorManual>());
+        Assert.Empty(Directory.GetFiles(dir, "*.ogw"));
+    }
+
+    [Fact]
+    public void CancelAtTheSamplePromptEndsTheRun()
+    {
+        RunDialog(Method(1, 2), "buttonRunMethod");
+        On<AquSampleQSampleInsertForm>(f => Find<Button>(f, "buttonCancel").PerformClick());
+        Click("Terminate Execution?", "Yes");
+        q.Setup();
+        Assert.Equal(0, RunQueue());
+        Assert.Empty(steps);
+        Assert.Equal("User Aborted", q.SampleQAbortReason);
+        Assert.Contains("##### ABORTING: User Aborted #####", Read("AqualogSampleQLog.txt"));
     }
 }
