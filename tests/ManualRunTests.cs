@@ -296,4 +296,75 @@ public class ManualRunTests : IDisposable
         Assert.Equal("User Aborted", q.SampleQAbortReason);
         Assert.Contains("##### ABORTING: User Aborted #####", Read("AqualogSampleQLog.txt"));
     }
+
+    [Fact]
+    public void DataIdentifiersAndBlankFilesFollowTheGroupsRepeatsAndDateLabel()
+    {
+        File.WriteAllText(dir + "Old.blank", "");
+        string file = Method(2, 1, m =>
+        {
+            m.mFileSettings.mbUseDateTimeFileLabel = true;
+            m.mFileSettings.mnDateTimeFileLabelStyle = (int)DateTimeLayout.TwoCharYear;
+            m.mManualParams.BlankGroups[0].mbUseBlankFile = true;
+            m.mManualParams.BlankGroups[0].msBlankFileName = dir + "Old.blank";
+            m.mManualParams.BlankGroups[0].SampleGroups[0].munSampleRepeatCount = 1;
+        });
+        RunDialog(file, "buttonRunMethod");
+        Prompts(1);
+        q.Setup();
+        Assert.Equal(4, RunQueue());
+
+        Assert.Equal(new[] { "Blank [B1:B1] - Sample [S1:S1]", "Blank [B2:B2]", "Blank [B2:B2] - Sample [S2:S2]" }, prompts[0]);
+        string Data(string id) => File.ReadAllText(Directory.GetFiles(dir, "*.ogw").Single(f =>
+            System.Text.RegularExpressions.Regex.IsMatch(Path.GetFileName(f), @"^\d{6}-\d\d-\d\d-\d\d-" + id + ".ogw$")));
+        Assert.Contains("FileNameBlank=" + dir + "Old.blank", Data("B1S1S1R0"));
+        Assert.Contains("jyAqualogSetupBlankFromFile", Data("B1S1S1R1"));
+        string blank = Directory.GetFiles(dir, "*-B2.blank").Single();
+        Assert.Contains("jyAqualogSetupBlankOnly", Data("B2"));
+        Assert.Contains("FileNameBlank=" + dir + "\\" + Path.GetFileName(blank), Data("B2S2S2"));
+        Assert.Contains("[Total Number of Samples] 4", Read("AqualogSampleQLog.txt"));
+    }
+
+    [Fact]
+    public void WithoutSampleChangerEachExperimentIsPromptedAlone()
+    {
+        string devices = dir + "Devices.xml";
+        System.Xml.Linq.XElement xml = System.Xml.Linq.XElement.Load(new Uri(typeof(Instrument.Host).Assembly.CodeBase).LocalPath.Replace("Instrument.dll", "Devices.xml"));
+        xml.Elements("Device").Single(d => (string)d.Attribute("DeviceType") == "jyDevSampleChanger").Remove();
+        xml.Save(devices);
+        Attach(devices);
+        RunDialog(Method(1, 2), "buttonRunMethod");
+        Prompts(3);
+        q.Setup();
+        Assert.Equal(3, RunQueue());
+
+        Assert.Equal(new[] { new[] { "Blank [B1:B1]" }, new[] { "Blank [B1:B1] - Sample [S1:S1]" }, new[] { "Blank [B1:B1] - Sample [S2:S2]" } }, prompts);
+        Assert.DoesNotContain("jyExpParamSamplePos", Read("B1S1S1.ogw"));
+        Assert.DoesNotContain("Sch_1", File.ReadAllText(Directory.GetFiles(dir, "M_Exper_*.xml").Single()));
+    }
+
+    [Fact]
+    public void DataStreamRunKeepsItsFilesInTheArchiveFolder()
+    {
+        Directory.CreateDirectory(dir + "save");
+        Directory.CreateDirectory(dir + "archive");
+        string file = Method(1, 1, m =>
+        {
+            m.mFileSettings.msDestinationFolder = dir + "save";
+            m.mFileSettings.mbActivateAqualogDataStream = true;
+        });
+        RunDialog(file, "buttonRunMethod");
+        Click("Solo_Predictor Process Not Running", "OK");
+        Prompts(1);
+        q.Setup();
+        Assert.Equal(2, RunQueue());
+
+        Assert.Empty(Directory.GetFiles(dir + "save"));
+        var archived = Directory.GetFiles(dir + "archive").Select(Path.GetFileName).ToList();
+        Assert.Contains("AqualogSampleQLog.txt", archived);
+        Assert.Contains("B1.blank", archived);
+        Assert.Contains("B1.ogw", archived);
+        Assert.Contains("B1S1S1.ogw", archived);
+        Assert.Single(archived, f => f.StartsWith("M_Exper_"));
+    }
 }

@@ -3,7 +3,7 @@
 // operations (IJYExpOperation). The experiment's properties come from the experiment file (at start
 // the Experiment element of Devices.xml), and SetExperimentProperty overrides them until the next
 // load. RunAutoExp, which the host program calls to run the loaded experiment, writes the data
-// file <ResultsFolder><data identifier>.ogw, and for a blank the blank file the plug-in named.
+// file <data identifier>.ogw in the ResultsFolder, and for a blank the blank file the plug-in named.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -74,7 +74,7 @@ namespace Instrument
             string[] data = properties.Select(p => p.Key + "=" + p.Value)
                 .Concat(startOps.SelectMany(op => op.Parameters.Select(p => op.Device["Uniqueid"] + " " + p.Key + "=" + p.Value))).ToArray();
             if (jyExpAqualogBlankSampleSetupType.jyAqualogSetupBlankOnly.Equals(setup)) File.WriteAllLines((string)blank, data);
-            File.WriteAllLines((string)experiment.Attribute("ResultsFolder") + dataIdentifier + ".ogw", data);
+            File.WriteAllLines(Path.Combine((string)experiment.Attribute("ResultsFolder"), dataIdentifier + ".ogw"), data);
         }
 
         public override object Call(string member, object[] args)
