@@ -367,4 +367,38 @@ public class ManualRunTests : IDisposable
         Assert.Contains("B1S1S1.ogw", archived);
         Assert.Single(archived, f => f.StartsWith("M_Exper_"));
     }
+
+    [Fact]
+    public void MethodEditorTableSelectsOnRightClickAndFiltersSampleIdKeys()
+    {
+        bool deleteSampleOnBlank = true, deleteSampleOnSample = false, dashRefused = false, letterRefused = true;
+        RunDialog(Method(1, 1), "buttonOpenMethod");
+        On<AquSampleQSetupMethodForm>(f =>
+        {
+            var grid = Find<DataGridView>(f, "dataGridViewManual");
+            ToolStripItem deleteSample = grid.ContextMenuStrip.Items.Find("toolStripMenuItemDeleteSample", false)[0];
+            var press = typeof(DataGridView).GetMethod("OnCellMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            press.Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(1, 0, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0)) });
+            deleteSampleOnBlank = deleteSample.Enabled && grid.Rows[0].Selected;
+            press.Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(1, 1, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0)) });
+            deleteSampleOnSample = deleteSample.Enabled && grid.Rows[1].Selected;
+            grid.CurrentCell = grid.Rows[1].Cells[2];
+            grid.BeginEdit(true);
+            var key = typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            var dash = new KeyPressEventArgs('-');
+            var letter = new KeyPressEventArgs('a');
+            key.Invoke(grid.EditingControl, new object[] { dash });
+            key.Invoke(grid.EditingControl, new object[] { letter });
+            dashRefused = dash.Handled;
+            letterRefused = letter.Handled;
+            grid.CancelEdit();
+            Find<Button>(f, "buttonCancel").PerformClick();
+        });
+        Click("Sample Q Method", "buttonCancel");
+        q.Setup();
+        Assert.Empty(steps);
+        Assert.False(deleteSampleOnBlank);
+        Assert.True(deleteSampleOnSample && dashRefused);
+        Assert.False(letterRefused);
+    }
 }
