@@ -6,7 +6,8 @@ using Xunit;
 
 public class EvraNixTests
 {
-    static ElnoNia Method(AqualogSampleQ q) =>
+    // The method a plug-in holds, as the host's load and save see it; the other tests use it too.
+    internal static ElnoNia Method(AqualogSampleQ q) =>
         (ElnoNia)typeof(AqualogSampleQ).GetField("mAlratoAquSampleQ", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(q);
 
     static string Xml(ElnoNia m)

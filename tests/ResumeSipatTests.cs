@@ -53,7 +53,7 @@ public class ResumeSipatTests : IDisposable
     string SaveMethod(string sName, int nBlanks, uint nRepeats, double dDelaySecs, string sBlankFile = null)
     {
         AqualogSampleQ q = new AqualogSampleQ();
-        ElnoNia m = Method(q);
+        ElnoNia m = EvraNixTests.Method(q);
         m.mFileSettings.msDestinationFolder = msDir + "/";
         m.mManualParams.mDelayBetweenEachExp.mdValue = dDelaySecs;
         for (int b = 0; b < nBlanks; b++)
@@ -68,9 +68,6 @@ public class ResumeSipatTests : IDisposable
         Assert.True(q.AquSampleQSave(sFile));
         return sFile;
     }
-
-    static ElnoNia Method(AqualogSampleQ q) =>
-        (ElnoNia)typeof(AqualogSampleQ).GetField("mAlratoAquSampleQ", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(q);
 
     static AqualogSampleQ Attach(JYMIWrapperCtrl w)
     {

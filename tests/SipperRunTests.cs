@@ -10,9 +10,6 @@ using Xunit;
 
 public class SipperRunTests
 {
-    static ElnoNia Method(AqualogSampleQ q) =>
-        (ElnoNia)typeof(AqualogSampleQ).GetField("mAlratoAquSampleQ", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(q);
-
     // The DAQ stand-in's "DAQmx ..." trace lines: what the board saw.
     class Board : TraceListener
     {
@@ -33,7 +30,7 @@ public class SipperRunTests
         string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + "/";
         Directory.CreateDirectory(dir);
         q = new AqualogSampleQ();
-        ElnoNia m = Method(q);
+        ElnoNia m = EvraNixTests.Method(q);
         m.mFileSettings.msDestinationFolder = dir;
         m.mSettingsScan.mbEnableAqualogSipper = true;
         SipperParams s = m.mSipperParams;
