@@ -277,7 +277,7 @@ public class ManualRunTests : IDisposable
         q.SetSaturationWarning();
         q.SetAbortIndication();
         string log = Read("AqualogSampleQLog.txt");
-        Assert.Contains("##### ABORTING", log);
+        Assert.Contains("##### ABORTING: User Aborted #####", log);
         Assert.Contains("##### WARNING: CCD SATURATION OCCURRED #####", log);
         Assert.Contains("##### ABORT OCCURRED #####", log);
         Assert.Empty(Application.OpenForms.OfType<AquSampleQRunMonitorManual>());

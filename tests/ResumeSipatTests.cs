@@ -127,6 +127,9 @@ public class ResumeSipatTests : IDisposable
         Assert.True(q.SIPAT_SetupAndLoadSampleQFile(SaveMethod("Two.aqu", 1, 1, 0, Path.Combine(msDir, "B1.blank"))));
         Assert.Equal(new[] { false, true }, Sipat(q, w, 3));
         Assert.Equal(new[] { "B1.ogw", "B1S1S1.ogw", "B1S1S1R0.ogw", "B1S1S1R1.ogw" }, DataFiles("*.ogw"));
+        // Each pass sends the sample-changer positions of a run from the dialog; a repeat keeps its sample's.
+        Assert.Equal(new[] { "1", "2", "1", "1" }, new[] { "B1", "B1S1S1", "B1S1S1R0", "B1S1S1R1" }.Select(s =>
+            File.ReadAllLines(Path.Combine(msDir, s + ".ogw")).Single(l => l.StartsWith("Sch_1 jyExpParamSamplePos=")).Split('=')[1]));
         Assert.Equal(0, q.ExperimentCounterRemaining);
     }
 

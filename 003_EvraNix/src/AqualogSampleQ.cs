@@ -1899,7 +1899,7 @@ namespace EvraNix
                 string sConfigDeviceType = "";
 
                 // Clear prompts...
-                mnExpSamplePromptCurr = 0;
+                if (!mbSIPATBypassUserPrompts) mnExpSamplePromptCurr = 0;
 
                 try
                 {
@@ -3019,6 +3019,7 @@ namespace EvraNix
                 mAquRunMonitorManual.mnExpIndexRepeat(mnExpIndexRepeat, nRepeat);
             }
 
+            mnExpSamplePromptCurr = 0;
             // Manual sample prompt delay before BUT after blank or after sample ...
             if (!ManualSamplePromptDelay(ibsm))
             {
@@ -3342,7 +3343,7 @@ namespace EvraNix
             if (mLogFile != null)
             {
                 string sAbortOcc = string.Format("##### ABORTING: {0} #####",
-                    sAbortCause);
+                    msSampleQAbortReason);
                 mLogFile.Write(Environment.NewLine);
                 mLogFile.WriteTimeStamp(sAbortOcc);
             }
