@@ -171,6 +171,36 @@ public class ResumeSipatTests : IDisposable
     }
 
     [Fact]
+    public void ResumeFormCountsAnInjectorMethodsExperimentsInItsOwnGroups()
+    {
+        // B1 {S1 repeated once, S2}, B2 {S3}: the run was aborted once B2 was done, its fifth experiment.
+        ElnoNia m = new ElnoNia();
+        m.mFileSettings.msDestinationFolder = msDir + "/";
+        m.mSettingsScan.mbEnableInjectorAutosampler = true;
+        m.mInjectorParams.mInjectorConfig.mInjectorSampleTrayConfig = new InjectorSampleTrayConfig();
+        for (int b = 0; b < 2; b++)
+        {
+            BlankGroup bg = new BlankGroup { mnBlankIndex = b, msSampleNum = "B" + (b + 1), msSampleID = "Water" };
+            foreach (string s in b == 0 ? new[] { "S1Lake", "S2Pond" } : new[] { "S3Sea" })
+                bg.SampleGroups.Add(new SampleGroup { mnBlankIndex = b, msSampleNum = s.Substring(0, 2), msSampleID = s.Substring(2),
+                    munSampleRepeatCount = s == "S1Lake" ? 1u : 0u });
+            m.mInjectorParams.BlankGroups.Add(bg);
+        }
+        string[] saFiles = { "B1.blank", "B1.ogw", "B1S1LakeR0.ogw", "B1S1LakeR1.ogw", "B1S2Pond.ogw", "B2.blank", "B2.ogw" };
+        for (int i = 0; i < saFiles.Length; i++)
+        {
+            File.WriteAllText(Path.Combine(msDir, saFiles[i]), "");
+            File.SetLastWriteTime(Path.Combine(msDir, saFiles[i]), DateTime.Now.AddMinutes(i - saFiles.Length));
+        }
+
+        msMethodFile = ""; // the user takes the newest resume point, B2.ogw
+        AquSampleQResumeFormManual f = new AquSampleQResumeFormManual(m);
+        Assert.Equal(DialogResult.OK, f.ShowDialog());
+        Assert.Equal(5, f.ResumeIndex);
+        Assert.EndsWith("B2.blank", f.ResumeBlankFile);
+    }
+
+    [Fact]
     public void ResumeFormParsesResultFileNames()
     {
         // name, output file, blank, blank cycle, sample cycle, repeat cycle, date-time type

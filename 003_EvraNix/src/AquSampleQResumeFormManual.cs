@@ -755,8 +755,16 @@ namespace EvraNix
                     nSampleResume = -1;
                 }
 
-                mnResumeIndex = mAlratoAquSampleQ.mManualParams.GetResumeExpIndexFromIndices(
-                        nBlankResume, nSampleResume, nRepeatResume);
+                if (mAlratoAquSampleQ.mSettingsScan.mbEnableInjectorAutosampler == true)
+                {
+                    mnResumeIndex = mAlratoAquSampleQ.mInjectorParams.GetResumeExpIndexFromIndices(
+                            nBlankResume, nSampleResume, nRepeatResume);
+                }
+                else
+                {
+                    mnResumeIndex = mAlratoAquSampleQ.mManualParams.GetResumeExpIndexFromIndices(
+                            nBlankResume, nSampleResume, nRepeatResume);
+                }
 
                 // Setting DialogResult closes a modal form, so the caller reads ResumeIndex and
                 // ResumeBlankFile afterwards.

@@ -3263,7 +3263,7 @@ namespace EvraNix
             if (mLogFile != null)
             {
                 string sAbortOcc = string.Format("##### ABORTING: {0} #####",
-                    sAbortCause);
+                    msSampleQAbortReason);
                 mLogFile.Write(Environment.NewLine);
                 mLogFile.WriteTimeStamp(sAbortOcc);
             }
@@ -3424,7 +3424,7 @@ namespace EvraNix
             if (mLogFile != null)
             {
                 string sAbortOcc = string.Format("##### ABORTING: {0} #####",
-                    sAbortCause);
+                    msSampleQAbortReason);
                 mLogFile.Write(Environment.NewLine);
                 mLogFile.WriteTimeStamp(sAbortOcc);
             }

@@ -454,6 +454,17 @@ namespace EvraNix
         }
 
         /// <summary>
+        /// Method to get the resume experiment index from a result file's indices. The groups
+        /// count experiments as ManualParams counts its own, so its walk is used on these groups.
+        /// </summary>
+        public int GetResumeExpIndexFromIndices(int nBlank, int nSampleCycle, int nRepeat)
+        {
+            ManualParams manParams = new ManualParams();
+            manParams.BlankGroups = BlankGroups;
+            return manParams.GetResumeExpIndexFromIndices(nBlank, nSampleCycle, nRepeat);
+        }
+
+        /// <summary>
         /// Method to get expected file prefix from given experiment indices
         /// </summary>
         /// <param name="nBlank">blank index</param>
