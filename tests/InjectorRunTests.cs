@@ -64,7 +64,7 @@ public class InjectorRunTests : IDisposable
     string Method()
     {
         var q = new AqualogSampleQ();
-        ElnoNia m = Get<ElnoNia>(q, "mAlratoAquSampleQ");
+        ElnoNia m = EvraNixTests.Method(q);
         m.mFileSettings.msDestinationFolder = dir;
         m.mSettingsScan.mbEnableInjectorAutosampler = true;
         InjectorParams ip = m.mInjectorParams;
@@ -180,7 +180,7 @@ public class InjectorRunTests : IDisposable
     public void BlankAirGapGoesBeforeOrAfterTheFillAndCountsInTheLiquidEstimate(AirGapType type, string program, uint gapML)
     {
         var q = new AqualogSampleQ();
-        InjectorParams ip = Get<ElnoNia>(q, "mAlratoAquSampleQ").mInjectorParams;
+        InjectorParams ip = EvraNixTests.Method(q).mInjectorParams;
         ip.mInjectorConfig.mInjectorVolumeConfig = new InjectorVolumeConfig();
         ip.mInjectorConfig.mInjectorSampleTrayConfig = new InjectorSampleTrayConfig();
         ip.mInjectorMethods.meAirGapType = type;
