@@ -55,7 +55,7 @@ namespace QuavaDex
         bool Done { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(15)] get; }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x10)]
-        void GetFirstOperation([MarshalAs(UnmanagedType.Interface), In] ref IJYExpOperation op);
+        void GetFirstOperation([MarshalAs(UnmanagedType.Interface)] ref IJYExpOperation op);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x11)]
         void GetNextOperation([MarshalAs(UnmanagedType.Interface)] out IJYExpOperation op);
         [DispId(0x12), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
