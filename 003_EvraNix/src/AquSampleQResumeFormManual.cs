@@ -668,12 +668,12 @@ namespace EvraNix
                         {
                             try
                             {
-                                // When blank files are in use, only .blank files of newer groups
-                                // are deleted and other output files stay.
+                                // When blank files are in use, .blank files of newer groups
+                                // are kept and other output files are deleted.
                                 if (mAlratoAquSampleQ.mSipperParams.mInfoBlank.mbBlankFileUse == true)
                                 {
                                     FileInfo fi = new FileInfo(sCurrQ);
-                                    if (fi.Extension.CompareTo(".blank") != 0)
+                                    if (fi.Extension.CompareTo(".blank") == 0)
                                     {
                                         continue;
                                     }
