@@ -233,9 +233,11 @@ namespace EvraNix
                 this.mnRfiDataFilesResumeMaxIndex = this.mRfiDataFiles.Count;
                 this.mRfiDataFiles.Add(null);
             }
-            // If the folder has fewer than two experiment XML files, a null path reaches
-            // File.OpenRead and throws into the Load catch.
-            this.CompareTwoExperimentFiles(text2, text3);
+            // The comparison needs two experiment XML files, so it is skipped when fewer exist.
+            if (text2 != null && text3 != null)
+            {
+                this.CompareTwoExperimentFiles(text2, text3);
+            }
         }
 
         private void CompareTwoExperimentFiles(string sExperCurr, string sExperPrev)
@@ -418,12 +420,12 @@ namespace EvraNix
                         {
                             try
                             {
-                                // When blank-file reuse is on, only .blank files are deleted and
-                                // data files are kept.
+                                // When blank-file reuse is on, .blank files are kept and data
+                                // files are deleted.
                                 if (this.mAlratoAquSampleQ.mSipperParams.mInfoBlank.mbBlankFileUse)
                                 {
                                     System.IO.FileInfo fileInfo = new System.IO.FileInfo(current);
-                                    if (fileInfo.Extension.CompareTo(".blank") != 0)
+                                    if (fileInfo.Extension.CompareTo(".blank") == 0)
                                     {
                                         continue;
                                     }
