@@ -143,6 +143,9 @@ namespace EvraNix
 		}
 		private void MoveControlUp(Control ctrl, int nMoveAmount)
 		{
+			// Bottom-anchored controls already follow the form's bottom edge when the form shrinks.
+			if ((ctrl.Anchor & AnchorStyles.Bottom) != 0)
+				return;
 			ctrl.SetBounds(ctrl.Bounds.X, ctrl.Bounds.Y - nMoveAmount, ctrl.Bounds.Width, ctrl.Bounds.Height);
 		}
 
