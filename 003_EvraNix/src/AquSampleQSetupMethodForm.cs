@@ -166,7 +166,10 @@ namespace EvraNix
                      {
                         // A null sender makes SaveSampleQFile turn off the overwrite prompt and
                         // leave the window title unchanged.
-                        buttonSave_Click( null, null );
+                        if ( SaveSampleQFile( null ) == false )
+                        {
+                           return;
+                        }
                      }
                      else
                      {
@@ -1093,9 +1096,10 @@ namespace EvraNix
                bool bSaved = mAlratoAquSampleQ.Save( pSaveFileDlg.FileName, mAlratoAquSampleQ );
                if ( bSaved == false )
                {
-                  string sMsg = String.Format( "FAILED Saving AqualogSampleQ file: {0}\"{1}\"", Environment.NewLine, mAlratoAquSampleQ.msCurrentAquSampleQFileName );
+                  string sMsg = String.Format( "FAILED Saving AqualogSampleQ file: {0}\"{1}\"", Environment.NewLine, pSaveFileDlg.FileName );
                   string sMsgCaption = "Aqualog Sample Q File Save Failed";
                   MessageBox.Show( sMsg, sMsgCaption, MessageBoxButtons.OK, MessageBoxIcon.Error );
+                  return false;
                }
                else
                {
