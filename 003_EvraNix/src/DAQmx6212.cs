@@ -678,6 +678,12 @@ namespace EvraNix
                 }
 
                 // Set up the pump control task and timer for creating the pump speed control
+                if (mTask_PumpControl != null)
+                {
+                    mTask_PumpControl.Stop();
+                    mTask_PumpControl.Dispose();
+                    mTask_PumpControl = null;
+                }
                 mTask_PumpControl = new Task();
                 // The pulse train starts at 800 Hz with a 0.2 duty cycle and idles low. The ramp
                 // timer then raises it toward the target speed.
