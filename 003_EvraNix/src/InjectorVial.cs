@@ -301,7 +301,7 @@ namespace EvraNix
          mbVialVolumeExceeded = true;
       }
 
-      uBlockUsage = muVolVialTotal - uCurrentUsage;
+      uBlockUsage = (uCurrentUsage > muVolVialTotal) ? 0 : muVolVialTotal - uCurrentUsage;
       // Reported usage includes tubing and end flush.
       muVolVailCurrUsage = uCurrentUsage;
       mlVialUsageBlocks.Add(new Block((float)uBlockUsage, 0));
