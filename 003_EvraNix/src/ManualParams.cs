@@ -232,14 +232,12 @@ namespace EvraNix
                 {
                     BlankGroup bg = (BlankGroup)oGroupSelect;
 
-                    // Throws when the group has no samples; the catch then turns that into -1.
+                    // When the group has no samples, the blank's own row stands in for the last sample row.
                     int nCnt = bg.SampleGroups.Count;
 
                     nCnt = nCnt - 1;
 
-                    SampleGroup sg = bg.SampleGroups[nCnt];
-
-                    nInsPoint = sg.mdgvrRow.Index;
+                    nInsPoint = (nCnt >= 0) ? bg.SampleGroups[nCnt].mdgvrRow.Index : bg.mdgvrRow.Index;
 
                     if (bRowAdded)
                     {
