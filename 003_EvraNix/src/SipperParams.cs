@@ -155,9 +155,9 @@ namespace EvraNix
             int nExpCount = 0;
             bool bDoLoop = true;
 
-            // The list is rebuilt here only when it is null. A non-null list kept from an earlier
-            // call is reused as is, even if channel activation has changed since then.
-            if (mListInfoBlankSamples == null)
+            // The list is rebuilt here only when it is null or empty. A non-empty list kept from an
+            // earlier call is reused as is, even if channel activation has changed since then.
+            if (mListInfoBlankSamples == null || mListInfoBlankSamples.Count <= 0)
             {
                 mListInfoBlankSamples = new List<InfoBlankSampleSipper>();
                 if (mInfoSrcChan1.mbChannelActivate == true)
