@@ -573,7 +573,7 @@ namespace EvraNix
             {
                 // Items were added as doubles, so this converts through the current culture's text
                 // form and back.
-                string sStepVal = EemInterpStep_comboBox.SelectedItem.ToString();
+                string sStepVal = Convert.ToString(EemInterpStep_comboBox.SelectedItem);
                 if (double.TryParse(sStepVal, out dVal))
                 {
                     oInterpolParams.mdStepWavelenNm = dVal;
