@@ -297,6 +297,7 @@ namespace EvraNix
 				this.mbPasswordRequired = true;
 			}
 			this.mbPasswordVerified = false;
+			this.mbPasswordChanging = false;
 
 			this.SetControlsForNewSampleQFile();
 		} //== End of method "OnRxEvt_SetControlsForNewSampleQFile". ==
@@ -304,12 +305,20 @@ namespace EvraNix
 
 		private void ClearControlsForNewSampleQFile()
 		{
+			this.textBoxOutputFolder.TextChanged -= textBoxOutputFolder_TextChanged;
+			this.textBoxPasswordConfirm.TextChanged -= textBoxPasswordConfirm_TextChanged;
+			this.checkBoxAqualogDataStream.CheckedChanged -= checkBoxAqualogDataStream_CheckedChanged;
+
 			this.labelFileName.Text = "";
 			this.textBoxOutputFolder.Text = "";
 			this.textBoxPasswordOrig.Text = "";
 			this.textBoxPasswordConfirm.Text = "";
 			this.checkBoxShowPassword.Checked = false;
 			this.checkBoxAqualogDataStream.Checked = false;
+
+			this.textBoxOutputFolder.TextChanged += textBoxOutputFolder_TextChanged;
+			this.textBoxPasswordConfirm.TextChanged += textBoxPasswordConfirm_TextChanged;
+			this.checkBoxAqualogDataStream.CheckedChanged += checkBoxAqualogDataStream_CheckedChanged;
 
 		} //== End of method "ClearControlsForNewSampleQFile". ==
 
@@ -322,7 +331,7 @@ namespace EvraNix
 			this.textBoxOutputFolder.TextChanged -= textBoxOutputFolder_TextChanged;
 			this.checkBoxAqualogDataStream.CheckedChanged -= checkBoxAqualogDataStream_CheckedChanged;
 
-			this.labelFileName.Text = string.Copy(this.mAlratoAquSampleQ.msCurrentAquSampleQFileName);
+			this.labelFileName.Text = string.Copy(this.mAlratoAquSampleQ.msCurrentAquSampleQFileName ?? "");
 			this.textBoxOutputFolder.Text = string.Copy(this.mAlratoAquSampleQ.mFileSettings.msDestinationFolder);
 			this.checkBoxAqualogDataStream.Checked = this.mAlratoAquSampleQ.mFileSettings.mbActivateAqualogDataStream;
 
