@@ -969,7 +969,7 @@ namespace EvraNix
                 return;
             }
 
-            if ((e.ColumnIndex == 3) || (e.ColumnIndex == 4))
+            if (((e.ColumnIndex == 3) || (e.ColumnIndex == 4)) && (e.RowIndex >= 0))
             {
                 DataGridView dataGridView = (DataGridView)sender;
                 DataGridViewCell currentCell = dataGridView.CurrentCell;
