@@ -642,7 +642,8 @@ namespace EvraNix
                 InjectorVial oVial = null;
                 // The vial volume in µL becomes the length of the usage bar. Each hovered vial's
                 // usage blocks are drawn against that length.
-                int nVialVolTotalCnt = (int)(mInjectorParams.mInjectorConfig.mInjectorSampleTrayConfig.VialVolume_uL);
+                InjectorSampleTrayConfig oTrayConfig = mInjectorParams.mInjectorConfig.mInjectorSampleTrayConfig ?? (cbSampleTrays.SelectedItem as InjectorSampleTrayConfig) ?? new InjectorSampleTrayConfig();
+                int nVialVolTotalCnt = (int)(oTrayConfig.VialVolume_uL);
                 SetupVialUsageBlockedProrgressBar(nVialVolTotalCnt);
 
 
