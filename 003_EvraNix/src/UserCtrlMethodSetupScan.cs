@@ -421,7 +421,7 @@ namespace EvraNix
             {
                 e.Cancel = true;
             }
-            else if (mdWlExIncrement < mParentAquSampleQSetupMethodForm.mdExMonoWlLimitLow || mdWlExIncrement > mParentAquSampleQSetupMethodForm.mdExMonoWlLimitHigh)
+            else if (mdWlExIncrement <= 0.0 || mdWlExIncrement > (mParentAquSampleQSetupMethodForm.mdExMonoWlLimitHigh - mParentAquSampleQSetupMethodForm.mdExMonoWlLimitLow))
             {
                 e.Cancel = true;
             }
@@ -435,7 +435,7 @@ namespace EvraNix
                 }
                 string sMess = "Invalid Excitation Wavelength Increment parameter.";
                 sMess += Environment.NewLine + Environment.NewLine;
-                sMess += string.Format("Please select a Wavelength value between {0} and {1} mn.", mParentAquSampleQSetupMethodForm.mdExMonoWlLimitLow, mParentAquSampleQSetupMethodForm.mdExMonoWlLimitHigh);
+                sMess += string.Format("Please select an Increment value greater than 0 and not above {0} mn.", mParentAquSampleQSetupMethodForm.mdExMonoWlLimitHigh - mParentAquSampleQSetupMethodForm.mdExMonoWlLimitLow);
                 MessageBox.Show(sMess, "Invalid Parameter");
             }
         }
@@ -610,11 +610,11 @@ namespace EvraNix
             }
             oScanSettings.mdExWavelengthNmLow = dVal;
 
-            if (ValidateUserEntry(textBoxWlExIncrement, out dVal, mParentAquSampleQSetupMethodForm.mdExMonoWlLimitLow, mParentAquSampleQSetupMethodForm.mdExMonoWlLimitHigh) == false)
+            if (ValidateUserEntry(textBoxWlExIncrement, out dVal, Double.Epsilon, mParentAquSampleQSetupMethodForm.mdExMonoWlLimitHigh - mParentAquSampleQSetupMethodForm.mdExMonoWlLimitLow) == false)
             {
                 sMess = "Invalid Excitation Wavelength Increment parameter.";
                 sMess += Environment.NewLine + Environment.NewLine;
-                sMess += string.Format("Please select a Wavelength value between {0} and {1} mn.", mParentAquSampleQSetupMethodForm.mdExMonoWlLimitLow, mParentAquSampleQSetupMethodForm.mdExMonoWlLimitHigh);
+                sMess += string.Format("Please select an Increment value greater than 0 and not above {0} mn.", mParentAquSampleQSetupMethodForm.mdExMonoWlLimitHigh - mParentAquSampleQSetupMethodForm.mdExMonoWlLimitLow);
                 MessageBox.Show(sMess, "Invalid Parameter");
                 return bRet;
             }
