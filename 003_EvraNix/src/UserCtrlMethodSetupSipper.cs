@@ -94,6 +94,10 @@ namespace EvraNix
             try
             {
                 SipperParams oSipperParmas = mAlratoAquSampleQ.mSipperParams;
+                bool bRCRCycleBlank = oSipperParmas.mbRCRCycleBlank;
+                bool bRCRCycleSample = oSipperParmas.mbRCRCycleSample;
+                bool bRCRCycleChannel = oSipperParmas.mbRCRCycleChannel;
+                bool bRCRCycleRepeat = oSipperParmas.mbRCRCycleRepeat;
 
                 this.textBoxFillBlank.Text = oSipperParmas.mdFillBlankMins.ToString();
                 this.textBoxFillSample.Text = oSipperParmas.mdFillSampleMins.ToString();
@@ -177,10 +181,10 @@ namespace EvraNix
 
                 //----------------------------------------------
 
-                this.checkBoxRCRCycleBlank.Checked = oSipperParmas.mbRCRCycleBlank;
-                this.checkBoxRCRCycleSample.Checked = oSipperParmas.mbRCRCycleSample;
-                this.checkBoxRCRCycleChannel.Checked = oSipperParmas.mbRCRCycleChannel;
-                this.checkBoxRCRCycleRepeat.Checked = oSipperParmas.mbRCRCycleRepeat;
+                this.checkBoxRCRCycleBlank.Checked = bRCRCycleBlank;
+                this.checkBoxRCRCycleSample.Checked = bRCRCycleSample;
+                this.checkBoxRCRCycleChannel.Checked = bRCRCycleChannel;
+                this.checkBoxRCRCycleRepeat.Checked = bRCRCycleRepeat;
 
                 //----------------------------------------------
 
@@ -250,16 +254,26 @@ namespace EvraNix
                 // state. The designer wires checkBoxFillDeionizedWater and
                 // checkBoxEnableMultiSourceSampler only to the change-flag handler, so their
                 // specific handlers exist only from this point on.
+                this.checkBoxFillDeionizedWater.CheckedChanged -=
+                    new System.EventHandler(this.checkBoxFillDeionizedWater_CheckedChanged);
                 this.checkBoxFillDeionizedWater.CheckedChanged +=
                     new System.EventHandler(this.checkBoxFillDeionizedWater_CheckedChanged);
+                this.checkBoxEnableMultiSourceSampler.CheckedChanged -=
+                    new System.EventHandler(this.checkBoxEnableMultiSourceSampler_CheckedChanged);
                 this.checkBoxEnableMultiSourceSampler.CheckedChanged +=
                     new System.EventHandler(this.checkBoxEnableMultiSourceSampler_CheckedChanged);
 
+                this.dataGridViewSipper.CellValueChanged -=
+                    new DataGridViewCellEventHandler(dataGridViewSipper_CellValueChanged);
                 this.dataGridViewSipper.CellValueChanged +=
                     new DataGridViewCellEventHandler(dataGridViewSipper_CellValueChanged);
+                this.dataGridViewSipper.CellMouseUp -=
+                    new DataGridViewCellMouseEventHandler(this.dataGridViewSipper_CellMouseUp);
                 this.dataGridViewSipper.CellMouseUp +=
                     new DataGridViewCellMouseEventHandler(this.dataGridViewSipper_CellMouseUp);
 
+                this.dataGridViewSipper.CellValidating -=
+                    new DataGridViewCellValidatingEventHandler(this.dataGridViewSipper_CellValidating);
                 this.dataGridViewSipper.CellValidating +=
                     new DataGridViewCellValidatingEventHandler(this.dataGridViewSipper_CellValidating);
 
