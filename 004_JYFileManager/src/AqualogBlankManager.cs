@@ -531,6 +531,8 @@ namespace JYFileManager
             if( nIndex <= -1 )
             {
             	mbUsingDataSetDark = true;
+            	if ( mAlratoAqualogBlank.mResObj.DataSetDark.Count == 0 )
+            		return false;
             	mCurrentDataSet = mAlratoAqualogBlank.mResObj.DataSetDark[0];
             }
             else
