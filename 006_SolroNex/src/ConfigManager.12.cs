@@ -324,6 +324,8 @@ namespace SolroNex
             // below also enters the same mutex, so the nested call relies on it being re-entrant
             // for the owning thread.
             mAlratoConfigs.WriteConfigMutexEnter();
+            try
+            {
 
             string configFileFolder = System.IO.Path.GetDirectoryName(sConfigFile);
             bExists = System.IO.Directory.Exists(configFileFolder);
@@ -378,7 +380,11 @@ namespace SolroNex
             //  Rebuilds the vector list if the user opens a config file manually.
             mAlratoConfigs.BuildComponentLists();
 
-            mAlratoConfigs.WriteConfigMutexRelease();
+            }
+            finally
+            {
+                mAlratoConfigs.WriteConfigMutexRelease();
+            }
         }
 
         public bool ConfigFileSave(string sConfigFile)
@@ -438,9 +444,12 @@ namespace SolroNex
                     bool bConfigSaveRequired = mAlratoConfigs.GetConfigSaveRequired();
                     if (bConfigSaveRequired)
                     {
-                        // The return value of the save is ignored, so the flag is cleared and true
-                        // returned even if the write failed.
-                        ConfigFileSave(mAlratoConfigs.msConfigurationPathFile);
+                        // The flag is cleared and true returned only when the write succeeds;
+                        // a failed write is already reported by the save itself.
+                        if (!ConfigFileSave(mAlratoConfigs.msConfigurationPathFile))
+                        {
+                            return false;
+                        }
 
                         // Expectation is that only the one with actual changes causes the save, all others
                         // just witness this flag changes, and return w/o saving.
