@@ -444,12 +444,18 @@ namespace SolroNex
             try
             {
                 mAlratoConfigs.WriteConfigMutexEnter();
-                bOK = mAlratoConfigs.mJyComponents.DeleteDeviceById(sDevId);
-                if (bOK)
+                try
                 {
-                    mAlratoConfigs.SetConfigSaveRequired(true);
+                    bOK = mAlratoConfigs.mJyComponents.DeleteDeviceById(sDevId);
+                    if (bOK)
+                    {
+                        mAlratoConfigs.SetConfigSaveRequired(true);
+                    }
                 }
-                mAlratoConfigs.WriteConfigMutexRelease();
+                finally
+                {
+                    mAlratoConfigs.WriteConfigMutexRelease();
+                }
 
                 foreach (AlratoDevice alratoDev in mAlratoConfigs.mListComponentDevices)
                 {
