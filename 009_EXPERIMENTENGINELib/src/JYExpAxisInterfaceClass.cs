@@ -54,7 +54,7 @@ namespace EXPERIMENTENGINELib
     [DispId(15)]
     public virtual extern bool Done { [MethodImpl(MethodImplOptions.InternalCall), DispId(15)] get; }
     [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)]
-    public virtual extern void GetFirstOperation([In, MarshalAs(UnmanagedType.Interface)] ref IJYExpOperation op);
+    public virtual extern void GetFirstOperation([MarshalAs(UnmanagedType.Interface)] ref IJYExpOperation op);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)]
     public virtual extern void GetNextOperation([MarshalAs(UnmanagedType.Interface)] out IJYExpOperation op);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12)]
