@@ -32,7 +32,7 @@ public class ResumeSipatTests : IDisposable
                     Click(f, msRunButton);
                 }
                 else if (f is AquSampleQSampleInsertForm) Click(f, "buttonContinue");
-                else if (f is AquSampleQResumeFormManual) Click(f, msMethodFile == null ? "buttonCancel" : "buttonResume");
+                else if (f is AquSampleQResumeFormManual || f is AquSampleQResumeFormSipper) Click(f, msMethodFile == null ? "buttonCancel" : "buttonResume");
                 else if (f.GetType().Name == "MessageBoxForm") { mMessages.Add(f.Text); f.Close(); }
                 else mDone.Remove(f);
             }
@@ -168,6 +168,27 @@ public class ResumeSipatTests : IDisposable
         File.WriteAllText(Path.Combine(msDir, "Q_Exper_3.xml"), "changed");
         new AquSampleQResumeFormManual(m).ShowDialog();
         Assert.Equal(new[] { "Experiment Files Differ" }, mMessages);
+    }
+
+    [Fact]
+    public void SipperResumeFormResumesAfterTheFirstRunWithItsOneExperimentFile()
+    {
+        // Newest first: the results of the first run of a sipper queue and its one experiment file.
+        string[] saFiles = { "2026-12-13-10-00-00-B1.ogw", "2026-12-13-10-00-00-B1.blank", "Q_Exper_1.xml" };
+        for (int i = 0; i < saFiles.Length; i++)
+        {
+            File.WriteAllText(Path.Combine(msDir, saFiles[i]), "");
+            File.SetLastWriteTime(Path.Combine(msDir, saFiles[i]), DateTime.Now.AddMinutes(-i));
+        }
+        ElnoNia m = new ElnoNia();
+        m.mFileSettings.msDestinationFolder = msDir + "/";
+        m.mSettingsScan.mbEnableAqualogSipper = true;
+
+        msMethodFile = ""; // the user takes the newest resume point, the B1 results
+        AquSampleQResumeFormSipper f = new AquSampleQResumeFormSipper(m);
+        Assert.Equal(DialogResult.OK, f.ShowDialog());
+        Assert.Empty(mMessages);
+        Assert.EndsWith("B1.blank", f.ResumeBlankFile);
     }
 
     [Fact]
