@@ -1,4 +1,4 @@
-/* Stand-in for the serial injector that 003_EvraNix/src/InjectorCtrl.cs drives. It opens a
+/* Stand-in for the serial injector that EvraNix/src/InjectorCtrl.cs drives. It opens a
    pseudo-terminal, links it under a name SerialPort.GetPortNames() lists, and speaks the injector's
    framing: STX + 14 ASCII characters ("61" + line + PFC(4) + value(6)) + ETX.
    - A query "6101" + 1000|1001 + PFC answers STX "6101" + PFC + value ETX: 152 status (digit 2 the
