@@ -1644,11 +1644,11 @@ namespace EvraNix
                             IJYSCDReqd pScd = (IJYSCDReqd)oCurDevice;
                             // The SCD channel index 0 fills the first detector id and 1 fills the
                             // second. Other indices are ignored.
-                            if ((int)(object)pScd.ControllerChannelIndex == 0)
+                            if ((int)pScd.ControllerChannelIndex == 0)
                             {
                                 this.msUniqueIdScd1 = string.Copy(curDeviceInfo);
                             }
-                            else if ((int)(object)pScd.ControllerChannelIndex == 1)
+                            else if ((int)pScd.ControllerChannelIndex == 1)
                             {
                                 this.msUniqueIdScd2 = string.Copy(curDeviceInfo);
                             }
