@@ -220,10 +220,7 @@ namespace EvraNix
         /// </summary>
         public bool UpdateValidateUserEntries()
         {
-            bool bRetVal = false;
-
-            bRetVal = true;
-            return bRetVal;
+            return true;
         }
 
         /// <summary>
