@@ -479,18 +479,18 @@ namespace EvraNix
             {
                 //------------------------PRE-RUN CLEANUP----------------------------
                 //Clear Mix / User Program: PFC 4005
-                SendConfigParam(4005, 1, "4005 - CLEAR MIX/USERPROG");
+                SendConfigParam(InjectorPfc.pfcClearMixUserProg, 1, "4005 - CLEAR MIX/USERPROG");
                 
                 //------------------------CONFIGURATION------------------------------
                 //Prep Mode: PFC 198  If set a delay upon start is accepted
-                SendConfigParam(198, 0, "0198 - USE PREP MODE");
+                SendConfigParam(InjectorPfc.pfcPrepMode, 0, "0198 - USE PREP MODE");
 
                 //Just to allow testing with a smaller syringe
                 if (munVolSyringe > 1000) un = 1000;
                 else un = munVolSyringe;
 
                 //Syringe Volume (max of 1000)
-                SendConfigParam(125, un, "0125 - SYRINGE VOLUME");
+                SendConfigParam(InjectorPfc.pfcSyringeVolume, un, "0125 - SYRINGE VOLUME");
 
                 //Tray Segment Settings: PFC 200
                 if (munTrayVialCount == 12)
@@ -503,18 +503,18 @@ namespace EvraNix
 
                 // Segment value is 11 times a tray-dependent factor: 12 vials give 44, 48 give 33,
                 // 96 give 11. An unset or unsupported count sends 0.
-                SendConfigParam(200, un, "0200 - TRAY SEGMENT SETTINGS");
+                SendConfigParam(InjectorPfc.pfcTraySegmentSettings, un, "0200 - TRAY SEGMENT SETTINGS");
 
                 //Tray Cooling / Heater On/Off: PFC 122
                 if (mbUsingCoolingHeating)
                     un = 1;
                 else un = 0;
-                SendConfigParam(122, un, "0122 - TRAY COOLING/HEATER ON/OFF");
+                SendConfigParam(InjectorPfc.pfcTrayCoolingHeaterOnOff, un, "0122 - TRAY COOLING/HEATER ON/OFF");
 
 
                 //Tray Temperature: PFC 151
                 if (mbUsingCoolingHeating)
-                    SendConfigParam(151, muTempCurrDegC, "0151 - TRAY TEMPERATURE");
+                    SendConfigParam(InjectorPfc.pfcTrayTemperature, muTempCurrDegC, "0151 - TRAY TEMPERATURE");
 
             }
             catch (System.Exception ex)
