@@ -351,7 +351,7 @@ namespace EvraNix
                 // The status query doubles as the presence test: an injector answers with a
                 // 14-character framed reply, while a lone ACK or NACK comes back as a shorter text
                 // and counts as no injector.
-                string sTxData = "61011001000152";
+                string sTxData = InjectorTxCmd.Status;
                 string sRxData = "";
                 bOk = DataTxRx(sTxData, out sRxData);
                 if (!bOk || sRxData.Length <= 0)
@@ -375,21 +375,21 @@ namespace EvraNix
                     // These replies are not checked here; each one updates its cached field
                     // through ParseRxData, and failures leave the field at its constructor value
                     // ("?" or "").
-                    bOk = DataTxRx("61011000002509", out sRxData); //Serial #
-                    bOk = DataTxRx("61011001000185", out sRxData); //Software rev
-                    bOk = DataTxRx("61011001000158", out sRxData); //Config
-                    bOk = DataTxRx("61011001000159", out sRxData); //Config2
-                    bOk = DataTxRx("61011000000179", out sRxData); //PCB Part #
-                    bOk = DataTxRx("61011000000181", out sRxData); //PCB Revision #
-                    bOk = DataTxRx("61011001000182", out sRxData); //System Boot ID Part #
-                    bOk = DataTxRx("61011001000184", out sRxData); //System Boot ID
-                    bOk = DataTxRx("61011001000183", out sRxData); //Software Part #
-                    bOk = DataTxRx("61011001000178", out sRxData); //Protocol Rev
-                    bOk = DataTxRx("61011001000600", out sRxData); //Countlog inject valve
-                    bOk = DataTxRx("61011001000604", out sRxData); //Countlog syringe
-                    bOk = DataTxRx("61011001000603", out sRxData); //Countlog syringe valve
+                    bOk = DataTxRx(InjectorTxCmd.SerialNumber, out sRxData); //Serial #
+                    bOk = DataTxRx(InjectorTxCmd.SoftwareRevision, out sRxData); //Software rev
+                    bOk = DataTxRx(InjectorTxCmd.Configuration, out sRxData); //Config
+                    bOk = DataTxRx(InjectorTxCmd.Configuration2, out sRxData); //Config2
+                    bOk = DataTxRx(InjectorTxCmd.PcbPartNumber, out sRxData); //PCB Part #
+                    bOk = DataTxRx(InjectorTxCmd.PcbRevisionNumber, out sRxData); //PCB Revision #
+                    bOk = DataTxRx(InjectorTxCmd.SystemBootIdPart, out sRxData); //System Boot ID Part #
+                    bOk = DataTxRx(InjectorTxCmd.SystemBootId, out sRxData); //System Boot ID
+                    bOk = DataTxRx(InjectorTxCmd.SoftwarePartNumber, out sRxData); //Software Part #
+                    bOk = DataTxRx(InjectorTxCmd.ProtocolVersion, out sRxData); //Protocol Rev
+                    bOk = DataTxRx(InjectorTxCmd.CountlogInjectorValve, out sRxData); //Countlog inject valve
+                    bOk = DataTxRx(InjectorTxCmd.CountlogSyringe, out sRxData); //Countlog syringe
+                    bOk = DataTxRx(InjectorTxCmd.CountlogSyringeValve, out sRxData); //Countlog syringe valve
                     // Enables door sensor checking; the reply is ignored.
-                    bOk = DataTxRx("61010701000001", out sRxData); //Initialize Check Door Sensor
+                    bOk = DataTxRx(InjectorTxCmd.CheckDoorOn, out sRxData); //Initialize Check Door Sensor
                 }
 
 
@@ -963,7 +963,7 @@ namespace EvraNix
                 return bOk;
             msTxRxErr = "";
 
-            string sTxData = "61015100000000";
+            string sTxData = InjectorTxCmd.StartStopInit;
             bOk = DataTxRx(sTxData, out sRxData);
             if (bOk == false) return bOk;
 
@@ -979,7 +979,7 @@ namespace EvraNix
                 if (msTxRxErr != null && msTxRxErr.Length > 1)
                     return false;
 
-                sTxData = "61011001000152"; //Status
+                sTxData = InjectorTxCmd.Status; //Status
                 bOk = DataTxRx(sTxData, out sRxData); //Response  "6101" + "0000ccc" + VVVVVV
                 if (bOk == false) return bOk;
 
@@ -1014,7 +1014,7 @@ namespace EvraNix
             {
                 //1. Manually stop and initialize the injector.  
                 msTxRxErr = "";
-                string sTxData = "61015100000000"; //Start&Stop
+                string sTxData = InjectorTxCmd.StartStopInit; //Start&Stop
                 string sRxData = "";
                 bool bOk = DataTxRx(sTxData, out sRxData);
                 if (bOk == false)
@@ -1030,7 +1030,7 @@ namespace EvraNix
                     if (msTxRxErr != null && msTxRxErr.Length > 1)
                         return;
 
-                    sTxData = "61011001000152"; //Status
+                    sTxData = InjectorTxCmd.Status; //Status
                     bOk = DataTxRx(sTxData, out sRxData); //Response  "6101" + "0000ccc" + VVVVVV
                     if (bOk == false) 
                         return;
