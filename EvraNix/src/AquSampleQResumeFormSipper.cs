@@ -128,10 +128,9 @@ namespace EvraNix
             string text2 = null;
             string text3 = null;
             ResumeFileInfoSipper resumeFileInfoSipper = null;
-            System.IO.FileInfo[] array2 = array;
-            for (int i = 0; i < array2.Length; i++)
+            for (int i = 0; i < array.Length; i++)
             {
-                System.IO.FileInfo fileInfo = array2[i];
+                System.IO.FileInfo fileInfo = array[i];
                 string name = fileInfo.Name;
                 ResumeFileInfoSipper resumeFileInfoSipper2 = new ResumeFileInfoSipper(name);
                 // Only the two newest "_Exper_" XML files are kept, for the checksum comparison at
@@ -388,8 +387,7 @@ namespace EvraNix
                 }
                 ResumeItemInfoSipper resumeItemInfoSipper = (ResumeItemInfoSipper)obj;
                 ResumeFileInfoSipper mRfi = resumeItemInfoSipper.mRfi;
-                bool flag = this.mRfiDataFilesTotal[0] != mRfi;
-                if (flag)
+                if (this.mRfiDataFilesTotal[0] != mRfi)
                 {
                     string text = "Are you sure that you want to delete ";
                     text += "all the output files that occur after: ";

@@ -204,11 +204,10 @@ namespace EvraNix
                 else
                 {
                     this.mbIsFileBlank = false;
-                    int num4 = text.Length - 1;
                     // Scan from the end for the last digit, then go left to the nearest 'R'; the
                     // digits in between are the repeat cycle. Example: "B1C2S3R4" gives repeat
                     // cycle 4.
-                    for (int i = num4; i > 0; i--)
+                    for (int i = text.Length - 1; i > 0; i--)
                     {
                         char[] array2 = text.ToCharArray(i, 1);
                         if (char.IsDigit(array2[0]))
@@ -317,8 +316,7 @@ namespace EvraNix
             {
                 if (!this.mbIsFileBlank && this.muBlankCycle == 1u && this.muSampleCycle == 1u)
                 {
-                    uint num = this.muRepeatCycle;
-                    if (num == 0u || num == 1u)
+                    if (this.muRepeatCycle == 0u || this.muRepeatCycle == 1u)
                     {
                         if (alratoAquSampleQ.mSipperParams.mInfoBlank.mbBlankFileUse)
                         {
