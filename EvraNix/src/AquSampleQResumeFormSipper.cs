@@ -104,9 +104,9 @@ namespace EvraNix
             }
             catch (System.Exception ex)
             {
-                string text = string.Format("An exception occurred while loading the Resume Form{0}Exception: \"{1}\"", System.Environment.NewLine, ex.Message);
+                string sError = string.Format("An exception occurred while loading the Resume Form{0}Exception: \"{1}\"", System.Environment.NewLine, ex.Message);
                 string caption = "Aqualog Sample Q Resume Load Error";
-                MessageBox.Show(text, caption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(sError, caption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 // Called with null arguments only to set DialogResult.Cancel and close the dialog.
                 this.buttonCancel_Click(null, null);
             }
@@ -114,42 +114,42 @@ namespace EvraNix
 
         private void FindResumePoint()
         {
-            bool flag = true;
-            bool flag2 = false;
-            string text = this.mAlratoAquSampleQ.mFileSettings.msDestinationFolder;
-            if (!text.EndsWith("\\"))
+            bool bFirstIteration = true;
+            bool bExperimentCompleted = false;
+            string sDestinationFolder = this.mAlratoAquSampleQ.mFileSettings.msDestinationFolder;
+            if (!sDestinationFolder.EndsWith("\\"))
             {
-                text += "\\";
+                sDestinationFolder += "\\";
             }
-            System.IO.DirectoryInfo directoryInfo = new System.IO.DirectoryInfo(text);
+            System.IO.DirectoryInfo directoryInfo = new System.IO.DirectoryInfo(sDestinationFolder);
             // Newest first, so the first experiment XML seen is the current one and the second is
             // the previous one.
-            System.IO.FileInfo[] array = directoryInfo.GetFiles().OrderByDescending((System.IO.FileInfo p) => p.LastWriteTime).ToArray<System.IO.FileInfo>();
-            string text2 = null;
-            string text3 = null;
-            ResumeFileInfoSipper resumeFileInfoSipper = null;
-            for (int i = 0; i < array.Length; i++)
+            System.IO.FileInfo[] fiFilesInDirectory = directoryInfo.GetFiles().OrderByDescending((System.IO.FileInfo p) => p.LastWriteTime).ToArray<System.IO.FileInfo>();
+            string sExperCurr = null;
+            string sExperPrev = null;
+            ResumeFileInfoSipper rfiPrev = null;
+            for (int i = 0; i < fiFilesInDirectory.Length; i++)
             {
-                System.IO.FileInfo fileInfo = array[i];
+                System.IO.FileInfo fileInfo = fiFilesInDirectory[i];
                 string name = fileInfo.Name;
-                ResumeFileInfoSipper resumeFileInfoSipper2 = new ResumeFileInfoSipper(name);
+                ResumeFileInfoSipper rfi = new ResumeFileInfoSipper(name);
                 // Only the two newest "_Exper_" XML files are kept, for the checksum comparison at
                 // the end.
                 if (fileInfo.Extension.CompareTo(".xml") == 0 && name.Contains("_Exper_"))
                 {
-                    if (text2 == null)
+                    if (sExperCurr == null)
                     {
-                        text2 = text + name;
+                        sExperCurr = sDestinationFolder + name;
                     }
                     else
                     {
-                        if (text3 == null)
+                        if (sExperPrev == null)
                         {
-                            text3 = text + name;
+                            sExperPrev = sDestinationFolder + name;
                         }
                     }
                 }
-                if (resumeFileInfoSipper2.IsFileSampleQOutputBasic)
+                if (rfi.IsFileSampleQOutputBasic)
                 {
                     if (fileInfo.Extension.CompareTo(".blank") == 0)
                     {
@@ -157,68 +157,68 @@ namespace EvraNix
                         // file path.
                         if (this.msResumeBlankFile != null && this.msResumeBlankFile.Length == 0)
                         {
-                            string value = string.Copy(text);
-                            value += name;
-                            this.msResumeBlankFile = value;
+                            string sResumeBlankfile = string.Copy(sDestinationFolder);
+                            sResumeBlankfile += name;
+                            this.msResumeBlankFile = sResumeBlankfile;
                         }
-                        resumeFileInfoSipper2.BlankFileName = name;
+                        rfi.BlankFileName = name;
                     }
                     // Only the first matching file creates a group here; it then passes the
                     // equal-date test below and adds its own name to the group.
-                    if (resumeFileInfoSipper == null)
+                    if (rfiPrev == null)
                     {
-                        resumeFileInfoSipper = resumeFileInfoSipper2;
-                        this.mRfiDataFiles.Add(resumeFileInfoSipper2);
-                        if (flag && !this.mRfiDataFilesTotal.Contains(resumeFileInfoSipper2))
+                        rfiPrev = rfi;
+                        this.mRfiDataFiles.Add(rfi);
+                        if (bFirstIteration && !this.mRfiDataFilesTotal.Contains(rfi))
                         {
-                            this.mRfiDataFilesTotal.Add(resumeFileInfoSipper2);
+                            this.mRfiDataFilesTotal.Add(rfi);
                         }
                     }
                     // Files whose first 19 characters are the same belong to one group, so
                     // neighbouring files with the same date prefix are merged.
-                    if (resumeFileInfoSipper.DateSubString.CompareTo(resumeFileInfoSipper2.DateSubString) == 0)
+                    if (rfiPrev.DateSubString.CompareTo(rfi.DateSubString) == 0)
                     {
-                        resumeFileInfoSipper.AddFileToCurrentQList(name);
-                        if (resumeFileInfoSipper.IsObjectLastInSampleQ(this.mAlratoAquSampleQ))
+                        rfiPrev.AddFileToCurrentQList(name);
+                        if (rfiPrev.IsObjectLastInSampleQ(this.mAlratoAquSampleQ))
                         {
-                            flag2 = true;
+                            bExperimentCompleted = true;
                         }
                     }
                     else
                     {
                         // The marker goes in when the next group starts, so the whole group that
                         // ended the queue is kept ahead of the null.
-                        if (flag2)
+                        if (bExperimentCompleted)
                         {
-                            // Clearing flag stops mRfiDataFilesTotal from growing, so only groups
-                            // after the most recent queue end are counted for ResumeIndex.
-                            flag = false;
-                            flag2 = false;
+                            // Clearing bFirstIteration stops mRfiDataFilesTotal from growing, so only
+                            // groups after the most recent queue end are counted for ResumeIndex.
+                            bFirstIteration = false;
+                            bExperimentCompleted = false;
                             if (this.mnRfiDataFilesResumeMaxIndex == -1)
                             {
                                 this.mnRfiDataFilesResumeMaxIndex = this.mRfiDataFiles.Count;
                             }
                             this.mRfiDataFiles.Add(null);
                         }
-                        if (resumeFileInfoSipper.IsObjectLastInSampleQ(this.mAlratoAquSampleQ))
+                        if (rfiPrev.IsObjectLastInSampleQ(this.mAlratoAquSampleQ))
                         {
-                            flag2 = true;
+                            bExperimentCompleted = true;
                         }
-                        resumeFileInfoSipper = resumeFileInfoSipper2;
-                        this.mRfiDataFiles.Add(resumeFileInfoSipper2);
-                        if (flag && !this.mRfiDataFilesTotal.Contains(resumeFileInfoSipper2))
+                        rfiPrev = rfi;
+                        this.mRfiDataFiles.Add(rfi);
+                        if (bFirstIteration && !this.mRfiDataFilesTotal.Contains(rfi))
                         {
-                            this.mRfiDataFilesTotal.Add(resumeFileInfoSipper2);
+                            this.mRfiDataFilesTotal.Add(rfi);
                         }
-                        resumeFileInfoSipper.AddFileToCurrentQList(name);
+                        rfiPrev.AddFileToCurrentQList(name);
                     }
                 }
             }
             // Covers a queue end found in the oldest group, where no later group closes it.
-            if (flag2)
+            if (bExperimentCompleted)
             {
-                flag = false;
-                flag2 = false;
+                bFirstIteration = false;
+                bExperimentCompleted = false;
                 if (this.mnRfiDataFilesResumeMaxIndex == -1)
                 {
                     this.mnRfiDataFilesResumeMaxIndex = this.mRfiDataFiles.Count;
@@ -233,36 +233,36 @@ namespace EvraNix
                 this.mRfiDataFiles.Add(null);
             }
             // The comparison needs two experiment XML files, so it is skipped when fewer exist.
-            if (text2 != null && text3 != null)
+            if (sExperCurr != null && sExperPrev != null)
             {
-                this.CompareTwoExperimentFiles(text2, text3);
+                this.CompareTwoExperimentFiles(sExperCurr, sExperPrev);
             }
         }
 
         private void CompareTwoExperimentFiles(string sExperCurr, string sExperPrev)
         {
-            string mD5Checksum = this.GetMD5Checksum(sExperCurr);
-            string mD5Checksum2 = this.GetMD5Checksum(sExperPrev);
-            if (mD5Checksum.CompareTo(mD5Checksum2) != 0)
+            string sExperCurrChecksum = this.GetMD5Checksum(sExperCurr);
+            string sExperPrevChecksum = this.GetMD5Checksum(sExperPrev);
+            if (sExperCurrChecksum.CompareTo(sExperPrevChecksum) != 0)
             {
                 // Lets pending paint messages run before the modal warning opens.
                 System.Windows.Forms.Application.DoEvents();
                 string caption = "Experiment Files Differ";
-                string text = "Warning: The Current Experiment file generated from ";
-                text += "the current Sample Q differs from the Previous Experiment file.";
-                text += System.Environment.NewLine;
-                text += System.Environment.NewLine;
-                text += "The difference may indicate that Sample Q parameters have changed.";
-                text += System.Environment.NewLine;
-                text += System.Environment.NewLine;
-                text += "Current Experiment: ";
-                text += sExperCurr;
-                text += System.Environment.NewLine;
-                text += System.Environment.NewLine;
-                text += "Previous Experiment: ";
-                text += sExperPrev;
-                text += System.Environment.NewLine;
-                System.Windows.Forms.MessageBox.Show(text, caption, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                string sMessageBoxText = "Warning: The Current Experiment file generated from ";
+                sMessageBoxText += "the current Sample Q differs from the Previous Experiment file.";
+                sMessageBoxText += System.Environment.NewLine;
+                sMessageBoxText += System.Environment.NewLine;
+                sMessageBoxText += "The difference may indicate that Sample Q parameters have changed.";
+                sMessageBoxText += System.Environment.NewLine;
+                sMessageBoxText += System.Environment.NewLine;
+                sMessageBoxText += "Current Experiment: ";
+                sMessageBoxText += sExperCurr;
+                sMessageBoxText += System.Environment.NewLine;
+                sMessageBoxText += System.Environment.NewLine;
+                sMessageBoxText += "Previous Experiment: ";
+                sMessageBoxText += sExperPrev;
+                sMessageBoxText += System.Environment.NewLine;
+                System.Windows.Forms.MessageBox.Show(sMessageBoxText, caption, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             }
         }
 
@@ -273,11 +273,11 @@ namespace EvraNix
         public string GetMD5Checksum(string filename)
         {
             string result;
-            using (System.Security.Cryptography.MD5 mD = System.Security.Cryptography.MD5.Create())
+            using (System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create())
             {
                 using (System.IO.FileStream fileStream = System.IO.File.OpenRead(filename))
                 {
-                    result = System.Text.Encoding.Default.GetString(mD.ComputeHash(fileStream));
+                    result = System.Text.Encoding.Default.GetString(md5.ComputeHash(fileStream));
                 }
             }
             return result;
@@ -295,10 +295,10 @@ namespace EvraNix
                     ResumeFileInfoSipper resumeFileInfoSipper = this.mRfiDataFiles[i];
                     if (resumeFileInfoSipper != null && resumeFileInfoSipper.mslCurrentQFiles.Count > 0)
                     {
-                        foreach (string item in resumeFileInfoSipper.mslCurrentQFiles)
+                        foreach (string sCurrQFile in resumeFileInfoSipper.mslCurrentQFiles)
                         {
-                            ResumeItemInfoSipper value = new ResumeItemInfoSipper(item, resumeFileInfoSipper);
-                            this.listBoxOutputFolderFiles.Items.Add(value);
+                            ResumeItemInfoSipper rii = new ResumeItemInfoSipper(sCurrQFile, resumeFileInfoSipper);
+                            this.listBoxOutputFolderFiles.Items.Add(rii);
                         }
                     }
                 }
@@ -325,13 +325,13 @@ namespace EvraNix
                     return;
                 }
                 ResumeItemInfoSipper resumeItemInfoSipper = (ResumeItemInfoSipper)selectedItem;
-                ResumeFileInfoSipper mRfi = resumeItemInfoSipper.mRfi;
+                ResumeFileInfoSipper rfi = resumeItemInfoSipper.mRfi;
                 // Text built from the group's date prefix and sample part; it is also used in the
                 // delete prompt.
-                this.msCurrentResumePoint = string.Format("{0}-{1}", mRfi.DateSubString, mRfi.SampleSubString);
+                this.msCurrentResumePoint = string.Format("{0}-{1}", rfi.DateSubString, rfi.SampleSubString);
                 this.labelResumePoint.Text = "Resume Point following: " + this.msCurrentResumePoint;
-                this.labelBlankCycleVal.Text = mRfi.BlankCycle.ToString();
-                if (mRfi.IsFileBlank)
+                this.labelBlankCycleVal.Text = rfi.BlankCycle.ToString();
+                if (rfi.IsFileBlank)
                 {
                     this.labelSampleCycle.Enabled = false;
                     this.labelActiveChan.Enabled = false;
@@ -344,11 +344,11 @@ namespace EvraNix
                 {
                     this.labelSampleCycle.Enabled = true;
                     this.labelActiveChan.Enabled = true;
-                    this.labelSampleCycleVal.Text = mRfi.SampleCycle.ToString();
-                    this.labelActiveChanVal.Text = mRfi.SampleChanCycle.ToString();
+                    this.labelSampleCycleVal.Text = rfi.SampleCycle.ToString();
+                    this.labelActiveChanVal.Text = rfi.SampleChanCycle.ToString();
                     // A zero repeat cycle is treated as having no repeat, so that row is greyed
                     // out.
-                    if (mRfi.RepeatCycle == 0u)
+                    if (rfi.RepeatCycle == 0u)
                     {
                         this.labelRepeatCycle.Enabled = false;
                         this.labelRepeatCycleVal.Text = "";
@@ -356,7 +356,7 @@ namespace EvraNix
                     else
                     {
                         this.labelRepeatCycle.Enabled = true;
-                        this.labelRepeatCycleVal.Text = mRfi.RepeatCycle.ToString();
+                        this.labelRepeatCycleVal.Text = rfi.RepeatCycle.ToString();
                     }
                 }
             }
@@ -380,19 +380,19 @@ namespace EvraNix
                 System.Windows.Forms.Application.DoEvents();
                 // With no selection the index is -1; the resulting exception is caught and the
                 // dialog stays open.
-                object obj = this.listBoxOutputFolderFiles.Items[selectedIndex];
-                if (obj.GetType() != typeof(ResumeItemInfoSipper))
+                object oItem = this.listBoxOutputFolderFiles.Items[selectedIndex];
+                if (oItem.GetType() != typeof(ResumeItemInfoSipper))
                 {
                     return;
                 }
-                ResumeItemInfoSipper resumeItemInfoSipper = (ResumeItemInfoSipper)obj;
-                ResumeFileInfoSipper mRfi = resumeItemInfoSipper.mRfi;
-                if (this.mRfiDataFilesTotal[0] != mRfi)
+                ResumeItemInfoSipper resumeItemInfoSipper = (ResumeItemInfoSipper)oItem;
+                ResumeFileInfoSipper rfi = resumeItemInfoSipper.mRfi;
+                if (this.mRfiDataFilesTotal[0] != rfi)
                 {
-                    string text = "Are you sure that you want to delete ";
-                    text += "all the output files that occur after: ";
-                    text += "\"" + this.msCurrentResumePoint + "\"?";
-                    DialogResult dialogResult = MessageBox.Show(text, "Delete Output Files?", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+                    string sMessageBoxText = "Are you sure that you want to delete ";
+                    sMessageBoxText += "all the output files that occur after: ";
+                    sMessageBoxText += "\"" + this.msCurrentResumePoint + "\"?";
+                    DialogResult dialogResult = MessageBox.Show(sMessageBoxText, "Delete Output Files?", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
                     if (dialogResult == DialogResult.No)
                     {
                         return;
@@ -400,21 +400,21 @@ namespace EvraNix
                 }
                 // Example: 5 total groups with the selection at index 2 gives 5 - 2 = 3. If the
                 // group is not in the total list, IndexOf gives -1 and the result is Count + 1.
-                this.mnResumeIndex = this.mRfiDataFilesTotal.Count - this.mRfiDataFilesTotal.IndexOf(mRfi);
+                this.mnResumeIndex = this.mRfiDataFilesTotal.Count - this.mRfiDataFilesTotal.IndexOf(rfi);
                 // Items above the selection are newer, so their files are deleted; files of the
                 // selected group are skipped.
                 for (int i = 0; i < selectedIndex; i++)
                 {
-                    object obj2 = this.listBoxOutputFolderFiles.Items[i];
-                    if (obj2.GetType() != typeof(ResumeItemInfoSipper))
+                    object oItem2 = this.listBoxOutputFolderFiles.Items[i];
+                    if (oItem2.GetType() != typeof(ResumeItemInfoSipper))
                     {
                         return;
                     }
-                    ResumeItemInfoSipper resumeItemInfoSipper2 = (ResumeItemInfoSipper)obj2;
-                    ResumeFileInfoSipper mRfi2 = resumeItemInfoSipper2.mRfi;
-                    if (mRfi != mRfi2)
+                    ResumeItemInfoSipper resumeItemInfoSipper2 = (ResumeItemInfoSipper)oItem2;
+                    ResumeFileInfoSipper rfi2 = resumeItemInfoSipper2.mRfi;
+                    if (rfi != rfi2)
                     {
-                        foreach (string current in mRfi2.mslCurrentQFiles)
+                        foreach (string sCurrQ in rfi2.mslCurrentQFiles)
                         {
                             try
                             {
@@ -422,21 +422,21 @@ namespace EvraNix
                                 // files are deleted.
                                 if (this.mAlratoAquSampleQ.mSipperParams.mInfoBlank.mbBlankFileUse)
                                 {
-                                    System.IO.FileInfo fileInfo = new System.IO.FileInfo(current);
+                                    System.IO.FileInfo fileInfo = new System.IO.FileInfo(sCurrQ);
                                     if (fileInfo.Extension.CompareTo(".blank") == 0)
                                     {
                                         continue;
                                     }
                                 }
-                                string text2 = this.mAlratoAquSampleQ.mFileSettings.msDestinationFolder;
-                                if (!text2.EndsWith("\\"))
+                                string sCurrQFile = this.mAlratoAquSampleQ.mFileSettings.msDestinationFolder;
+                                if (!sCurrQFile.EndsWith("\\"))
                                 {
-                                    text2 += "\\";
+                                    sCurrQFile += "\\";
                                 }
-                                text2 += current;
+                                sCurrQFile += sCurrQ;
                                 // Each delete failure is caught on its own so that the other files
                                 // are still deleted.
-                                System.IO.File.Delete(text2);
+                                System.IO.File.Delete(sCurrQFile);
                             }
                             catch (System.Exception ex)
                             {
@@ -452,18 +452,18 @@ namespace EvraNix
                 {
                     for (int j = this.listBoxOutputFolderFiles.SelectedIndex; j < this.listBoxOutputFolderFiles.Items.Count; j++)
                     {
-                        object obj3 = this.listBoxOutputFolderFiles.Items[j];
-                        if (obj3.GetType() != typeof(ResumeItemInfoSipper))
+                        object oItem3 = this.listBoxOutputFolderFiles.Items[j];
+                        if (oItem3.GetType() != typeof(ResumeItemInfoSipper))
                         {
                             // Returning here skips setting DialogResult.OK, so the dialog stays
                             // open.
                             return;
                         }
-                        ResumeItemInfoSipper resumeItemInfoSipper3 = (ResumeItemInfoSipper)obj3;
-                        ResumeFileInfoSipper mRfi3 = resumeItemInfoSipper3.mRfi;
-                        foreach (string current2 in mRfi3.mslCurrentQFiles)
+                        ResumeItemInfoSipper resumeItemInfoSipper3 = (ResumeItemInfoSipper)oItem3;
+                        ResumeFileInfoSipper rfi3 = resumeItemInfoSipper3.mRfi;
+                        foreach (string sCurrQ in rfi3.mslCurrentQFiles)
                         {
-                            System.IO.FileInfo fileInfo2 = new System.IO.FileInfo(current2);
+                            System.IO.FileInfo fileInfo2 = new System.IO.FileInfo(sCurrQ);
                             if (fileInfo2.Extension.CompareTo(".blank") == 0)
                             {
                                 this.msResumeBlankFile = this.mAlratoAquSampleQ.mFileSettings.msDestinationFolder;
@@ -471,7 +471,7 @@ namespace EvraNix
                                 {
                                     this.msResumeBlankFile += "\\";
                                 }
-                                this.msResumeBlankFile += current2;
+                                this.msResumeBlankFile += sCurrQ;
                                 break;
                             }
                         }
