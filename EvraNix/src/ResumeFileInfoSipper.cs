@@ -177,26 +177,26 @@ namespace EvraNix
                 // Skips the prefix and '-', so the text starts at 'B'.
                 this.msSampleQFileIndicesSub = sFile.Substring(20);
                 char[] separator = ".".ToCharArray();
-                string[] array = this.msSampleQFileIndicesSub.Split(separator);
-                int num = -1;
-                int num2 = -1;
-                string text = array[0];
-                uint num3 = 0u;
-                string s = text.Substring(1);
+                string[] subStrs = this.msSampleQFileIndicesSub.Split(separator);
+                int nCycleIndex = -1;
+                int nLetterIndex = -1;
+                string sCandidateNumber = subStrs[0];
+                uint uCandidate = 0u;
+                string sSubCandidate = sCandidateNumber.Substring(1);
                 // Digits that directly follow the first character mark a blank file, for example
                 // "B3" gives blank cycle 3. Any other kind of name is parsed as a sample.
-                if (uint.TryParse(s, out num3))
+                if (uint.TryParse(sSubCandidate, out uCandidate))
                 {
-                    if (!array[0].StartsWith("B"))
+                    if (!subStrs[0].StartsWith("B"))
                     {
                         throw new System.Exception("Invalid Conversion");
                     }
                     this.mbIsFileBlank = true;
-                    this.msSampleQFileSampleSub = text;
-                    string text2 = string.Copy(array[0]);
+                    this.msSampleQFileSampleSub = sCandidateNumber;
+                    string sCopy = string.Copy(subStrs[0]);
                     separator = "B".ToCharArray();
-                    array = text2.Split(separator);
-                    if (!uint.TryParse(array[1], out this.muBlankCycle))
+                    subStrs = sCopy.Split(separator);
+                    if (!uint.TryParse(subStrs[1], out this.muBlankCycle))
                     {
                         throw new System.Exception("Invalid Conversion");
                     }
@@ -207,19 +207,19 @@ namespace EvraNix
                     // Scan from the end for the last digit, then go left to the nearest 'R'; the
                     // digits in between are the repeat cycle. Example: "B1C2S3R4" gives repeat
                     // cycle 4.
-                    for (int i = text.Length - 1; i > 0; i--)
+                    for (int i = sCandidateNumber.Length - 1; i > 0; i--)
                     {
-                        char[] array2 = text.ToCharArray(i, 1);
-                        if (char.IsDigit(array2[0]))
+                        char[] ch = sCandidateNumber.ToCharArray(i, 1);
+                        if (char.IsDigit(ch[0]))
                         {
-                            num = i;
-                            this.msSampleQFileSampleSub = text.Substring(0, num + 1);
+                            nCycleIndex = i;
+                            this.msSampleQFileSampleSub = sCandidateNumber.Substring(0, nCycleIndex + 1);
                             while (i > 0)
                             {
                                 i--;
-                                num2 = i;
-                                array2 = text.ToCharArray(i, 1);
-                                if (!char.IsDigit(array2[0]) && array2[0] == 'R')
+                                nLetterIndex = i;
+                                ch = sCandidateNumber.ToCharArray(i, 1);
+                                if (!char.IsDigit(ch[0]) && ch[0] == 'R')
                                 {
                                     break;
                                 }
@@ -229,48 +229,48 @@ namespace EvraNix
                     }
                     // A sample name with no 'R' before its trailing digits, or with 'R' at
                     // position 0, is rejected and its parsed values are reset to zero.
-                    if (num == -1 || num2 == -1 || num2 <= 0 || num2 >= num)
+                    if (nCycleIndex == -1 || nLetterIndex == -1 || nLetterIndex <= 0 || nLetterIndex >= nCycleIndex)
                     {
                         throw new System.Exception("Invalid Conversion");
                     }
-                    string s2 = text.Substring(num2 + 1, num - num2);
-                    if (!uint.TryParse(s2, out this.muRepeatCycle))
+                    string sCandidate = sCandidateNumber.Substring(nLetterIndex + 1, nCycleIndex - nLetterIndex);
+                    if (!uint.TryParse(sCandidate, out this.muRepeatCycle))
                     {
                         throw new System.Exception("Invalid Conversion");
                     }
                     // Example: "B1C2S3R4.dat" splits into "", "1", "2", "3", "4", "dat", so index
                     // 1 is the blank, 2 the sample and 3 the channel.
                     separator = "BCSR.".ToCharArray();
-                    array = this.msSampleQFileIndicesSub.Split(separator);
-                    if (array.Length < 5)
+                    subStrs = this.msSampleQFileIndicesSub.Split(separator);
+                    if (subStrs.Length < 5)
                     {
                         this.mbIsFileSampleQOutputBasic = false;
                     }
                     else
                     {
-                        if (!uint.TryParse(array[1], out this.muBlankCycle))
+                        if (!uint.TryParse(subStrs[1], out this.muBlankCycle))
                         {
                             throw new System.Exception("Invalid Conversion: Blank Cycle");
                         }
-                        if (!uint.TryParse(array[2], out this.muSampleCycle))
+                        if (!uint.TryParse(subStrs[2], out this.muSampleCycle))
                         {
                             throw new System.Exception("Invalid Conversion: Sample Cycle");
                         }
-                        string text3 = string.Copy(array[3]);
-                        int length = text3.Length;
-                        int num5;
+                        string sChanCycle = string.Copy(subStrs[3]);
+                        int length = sChanCycle.Length;
+                        int nDigits;
                         // Only the leading digits of the channel field are kept; a suffix such as
                         // "3a" gives 3.
-                        for (num5 = 0; num5 < length; num5++)
+                        for (nDigits = 0; nDigits < length; nDigits++)
                         {
-                            char[] array3 = text3.ToCharArray(num5, 1);
-                            if (!char.IsDigit(array3[0]))
+                            char[] ch = sChanCycle.ToCharArray(nDigits, 1);
+                            if (!char.IsDigit(ch[0]))
                             {
                                 break;
                             }
                         }
-                        string text4 = text3.Substring(0, num5);
-                        if (!uint.TryParse(text4, out this.muSampleChanCycle))
+                        string sChanCycleDigits = sChanCycle.Substring(0, nDigits);
+                        if (!uint.TryParse(sChanCycleDigits, out this.muSampleChanCycle))
                         {
                             throw new System.Exception("Invalid Conversion: Sample Channel Cycle");
                         }
@@ -286,9 +286,9 @@ namespace EvraNix
                 this.muSampleChanCycle = 0u;
                 this.muRepeatCycle = 0u;
                 this.mbIsFileSampleQOutputBasic = false;
-                string text = string.Format("An exception occurred while parsing the Sample Q Indices for file: {0}{1}{1}Exception: \"{2}\"", sFile, System.Environment.NewLine, ex.Message);
+                string sError = string.Format("An exception occurred while parsing the Sample Q Indices for file: {0}{1}{1}Exception: \"{2}\"", sFile, System.Environment.NewLine, ex.Message);
                 string caption = "File Name Parsing Error";
-                MessageBox.Show(text, caption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(sError, caption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
