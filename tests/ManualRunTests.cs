@@ -215,29 +215,41 @@ public class ManualRunTests : IDisposable
         Assert.Equal(3, saved.mManualParams.mDelayBetweenEachExp.GetDelayInSeconds());
     }
 
+    [System.Runtime.InteropServices.DllImport("libc")] static extern int mkdir(string path, int mode);
+    [System.Runtime.InteropServices.DllImport("libc")] static extern int rmdir(string path);
+
     [Fact]
     public void PasswordLocksTheMethodEditorUntilItIsGiven()
     {
         string file = Method(1, 1, m => m.mFileSettings.msFilePassword = new PasswordEncryptDecrypt().EncryptToString("pw"));
-        bool lockedBefore = false, lockedAfterWrong = false, lockedAfterRight = true;
+        bool lockedBefore = false, lockedAfterWrong = false, lockedAfterRight = true, dataStreamAfterRight = false;
+        // The data stream option is offered where a Solo_Predictor folder stands in C:\Program Files\EVRI\:
+        // under Mono a folder of that very name in the current directory, made past Mono's path mapping.
+        string evri = dir + @"C:\Program Files\EVRI\";
+        mkdir(evri, 0x1ff);
+        mkdir(evri + "/Solo_Predictor", 0x1ff);
+        string cwd = Environment.CurrentDirectory;
+        Environment.CurrentDirectory = dir;
         RunDialog(file, "buttonOpenMethod");
         On<AquSampleQSetupMethodForm>(f =>
         {
-            lockedBefore = !Find<Button>(f, "buttonAddBlankGroups").Enabled;
+            lockedBefore = !Find<Button>(f, "buttonAddBlankGroups").Enabled && !Find<CheckBox>(f, "checkBoxAqualogDataStream").Enabled;
             Find<TextBox>(f, "textBoxPasswordOrig").Text = "wrong";
             Find<Button>(f, "buttonAcceptPassword").PerformClick();
             lockedAfterWrong = !Find<Button>(f, "buttonAddBlankGroups").Enabled;
             Find<TextBox>(f, "textBoxPasswordOrig").Text = "pw";
             Find<Button>(f, "buttonAcceptPassword").PerformClick();
             lockedAfterRight = !Find<Button>(f, "buttonAddBlankGroups").Enabled;
+            dataStreamAfterRight = Find<CheckBox>(f, "checkBoxAqualogDataStream").Enabled;
             Find<Button>(f, "buttonCancel").PerformClick();
         });
         Click("Invalid Password", "OK");
         Click("Sample Q Method", "buttonCancel");
-        q.Setup();
+        try { q.Setup(); } finally { Environment.CurrentDirectory = cwd; rmdir(evri + "/Solo_Predictor"); rmdir(evri); }
         Assert.Empty(steps);
         Assert.True(lockedBefore && lockedAfterWrong);
         Assert.False(lockedAfterRight);
+        Assert.True(dataStreamAfterRight);
     }
 
     [Fact]

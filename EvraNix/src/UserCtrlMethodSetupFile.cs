@@ -30,6 +30,7 @@ namespace EvraNix
 		private bool mbPasswordRequired;
 		private bool mbPasswordVerified;
 		private bool mbPasswordChanging;
+		private bool mbSoloPredictorFolderExists;
 
 		private System.ComponentModel.IContainer components;
 
@@ -79,6 +80,7 @@ namespace EvraNix
 				string sErrMsg = oEx.Message;
 				bSoloPredictorFolderExists = false;
 			}
+			this.mbSoloPredictorFolderExists = bSoloPredictorFolderExists;
 			this.checkBoxAqualogDataStream.Enabled = bSoloPredictorFolderExists;
 
 
@@ -370,6 +372,7 @@ namespace EvraNix
 
 				this.textBoxOutputFolder.Enabled = true;
 				this.buttonBrowse.Enabled = true;
+				this.checkBoxAqualogDataStream.Enabled = this.mbSoloPredictorFolderExists;
 			}
 			else if (this.mbPasswordVerified == true)
 			{
@@ -383,6 +386,7 @@ namespace EvraNix
 
 				this.textBoxOutputFolder.Enabled = true;
 				this.buttonBrowse.Enabled = true;
+				this.checkBoxAqualogDataStream.Enabled = this.mbSoloPredictorFolderExists;
 			}
 			else if (this.mbPasswordRequired == true && this.mbPasswordVerified == false)
 			{
@@ -395,6 +399,7 @@ namespace EvraNix
 
 					this.textBoxOutputFolder.Enabled = true;
 					this.buttonBrowse.Enabled = true;
+					this.checkBoxAqualogDataStream.Enabled = this.mbSoloPredictorFolderExists;
 				}
 				else
 				{
@@ -404,8 +409,8 @@ namespace EvraNix
 
 					this.textBoxOutputFolder.Enabled = false;
 					this.buttonBrowse.Enabled = false;
-					// This branch only disables the datastream box. It is enabled only at Load,
-					// based on whether a Solo_Predictor folder exists.
+					// The other states enable the datastream box again when Load found a
+					// Solo_Predictor folder.
 					this.checkBoxAqualogDataStream.Enabled = false;
 				}
 				this.buttonAcceptPassword.Enabled = true;
