@@ -286,5 +286,7 @@ public class SolroNexTests
         object oOut;
         Assert.True(cm.ProcessRegionalDecimalSettings(',', "1.5 2.25", out oOut));
         Assert.Equal("1,5 2,25", oOut);
+        Assert.False(cm.ProcessRegionalDecimalSettings(',', 1.5, out oOut));
+        Assert.Null(oOut);
     }
 }

@@ -350,11 +350,11 @@ namespace SolroNex
                 System.Diagnostics.Trace.WriteLine(sErr);
             }
 
-            // After a caught error, the caller still receives the unprocessed text, and the return
-            // value is false.
+            // After a caught error, the caller still receives the unprocessed text (null when the
+            // input was no string), and the return value is false.
             if (!bRet)
             {
-                sResult = string.Copy((string)oUnprocessed);
+                sResult = oUnprocessed as string;
             }
 
             oProcessed = sResult;
